@@ -506,6 +506,12 @@ namespace FieldbusParamTool
 
         }
 
+        // UI スレッドへ渡す更新メソッドの型
+        private delegate void MyDelegate(string text);
+        private delegate void lblMsgDelegate(string text);
+        private delegate void grpBoxDelegate(bool flg);
+        private delegate void btnConnectDelegate(bool flg);
+
         internal void FormtxtConnectIpAdr(string text)
         {
             txtConnectIpAdr.Text = text;

@@ -135,7 +135,7 @@ namespace FieldbusParamTool
             {
                 strAdrValue = address.ToString();
                 // The match is a plain substring test on the dotted text, not a subnet comparison.
-                if (strAdrValue.Contains("192.168.100") == true)
+                if (strAdrValue.Contains(TCP_CMD_IP_ADR.Substring(0, TCP_CMD_IP_ADR.LastIndexOf('.'))) == true)
                 {
                     txtMyIpAdr.Text = strAdrValue;
                     AdrError = true;

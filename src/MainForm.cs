@@ -67,6 +67,98 @@ namespace FieldbusParamTool
         // OTHER
         private const int CMD_SEQ_SET_OTHR = 10;
         private const int CMD_SEQ_GET_OTHR = 11;
+        // bgWorker_DoWork / bgWorker_RunWorkerCompleted で使う名前
+        private const int CMD_SEQ_SET_IPCF = CMD_SEQ_SET_IP;
+        private const int CMD_SEQ_READ_IPCF = CMD_SEQ_GET_IP;
+        private const int CMD_SEQ_READ_AXIS = CMD_SEQ_GET_AXIS;
+        private const int CMD_SEQ_READ_VIEW = CMD_SEQ_GET_VIEW;
+        private const int CMD_SEQ_READ_COMP = CMD_SEQ_GET_COMP;
+        private const int CMD_SEQ_SET_SIO = CMD_SEQ_SET_IO;
+        private const int CMD_SEQ_READ_SIO = CMD_SEQ_GET_IO;
+        private const int CMD_SEQ_READ_OTHR = CMD_SEQ_GET_OTHR;
+        // No button starts this number.
+        private const int CMD_SEQ_END = 12;
+        // Pause between sequence steps (ms)
+        private const int THREAD_SLEEP_TIMER = 10;
+
+        // Kinds carried in ProgressChangedEventArgs.ProgressPercentage
+        private const int PROG_MSG_MODE = -3;
+        private const int PROG_DATA_NET_WORK = -10;
+        private const int PROG_DATA_AXIS = -20;
+        private const int PROG_DATA_VIEW = -30;
+        private const int PROG_DATA_COMP_COM = -40;
+        private const int PROG_DATA_COMP_STP = -41;
+        private const int PROG_DATA_COMP_GRP = -42;
+        private const int PROG_DATA_SIO = -50;
+        private const int PROG_DATA_OTHR = -60;
+
+        // Field positions in the comma-separated texts of the read sequences
+        // "index,polarity,resolution,useOrg,preset,"
+        private const int IDX_AXIS_AXIS = 0;
+        private const int IDX_AXIS_POL = 1;
+        private const int IDX_AXIS_RES = 2;
+        private const int IDX_AXIS_USE_ORIGIN = 3;
+        private const int IDX_AXIS_PRE = 4;
+        // "index,pol1,gauge1,pol2,gauge2,operation,preset,"
+        private const int IDX_VIEW_VIEW = 0;
+        private const int IDX_VIEW_POL1 = 1;
+        private const int IDX_VIEW_GAUGE1 = 2;
+        private const int IDX_VIEW_POL2 = 3;
+        private const int IDX_VIEW_GAUGE2 = 4;
+        private const int IDX_VIEW_OUTPUT = 5;
+        private const int IDX_VIEW_PRE = 6;
+        // "frame,index,v1,v2,v3,v4,"
+        private const int IDX_COMP_COMP_AXIS = 0;
+        private const int IDX_COMP_COMP_GROUP = 1;
+        private const int IDX_COMP_COMP_C1 = 2;
+        private const int IDX_COMP_COMP_C2 = 3;
+        private const int IDX_COMP_COMP_C3 = 4;
+        private const int IDX_COMP_COMP_C4 = 5;
+        // "frame,coincidence,"
+        private const int IDX_COMP_STEP_COMP_AXIS = 0;
+        private const int IDX_COMP_STEP_COMP_STEP = 1;
+        // "frame,group,"
+        private const int IDX_COMP_GROUP_COMP_AXIS = 0;
+        private const int IDX_COMP_GROUP_COMP_NUM = 1;
+        // "index,in1,out1,in2,out2,"
+        private const int IDX_SIO_AXIS = 0;
+        private const int IDX_SIO_IN1 = 1;
+        private const int IDX_SIO_OUT1 = 2;
+        private const int IDX_SIO_IN2 = 3;
+        private const int IDX_SIO_OUT2 = 4;
+        // "unit,"
+        private const int IDX_OTHR_UNIT = 0;
+
+        private const int MAX_AXIS = DEF_PARAM_CM_MAX;              // 軸・画面数
+        private const int MAX_COMPGROUP = DEF_PARAM_COMP_MAX;       // コンパレータ行数
+        private const int MAX_UNIT = 2;                             // 単位の選択肢数 (strUnitTbl)
+        private const int MAX_AXIS_PAGE = DEF_AXIS_PAGE_MAX;
+        private const int MAX_VIEW_PAGE = DEF_VIEW_PAGE_MAX;
+        private const int MAX_COMPFRAME = DEF_COMP_PAGE_MAX;
+        // strPolTbl の "+" と "-" の位置
+        private const int AXIS_PLUS = 0;
+        private const int AXIS_MINUS = 1;
+        // strCmpStepModeTbl の "0", "2", "4" の位置
+        private const int COMP_VAL_STEP_1 = 0;
+        private const int COMP_VAL_STEP_2 = 1;
+        private const int COMP_VAL_STEP_4 = 2;
+        private const long AXIS_PRES_MAX = DEF_PRESET_VAL_MAX;
+        private const long VIEW_PRES_MAX = DEF_PRESET_VAL_MAX;
+        private const long COMP_VAL_MAX = DEF_THRESH_VAL_MAX;
+
+        // bSubChkIpAddr / bSubChkSubnetMask の結果コード (0 は正常)
+        private const int CHK_IP_LEN = 1;
+        private const int CHK_IP_GW = 2;
+        private const int CHK_IP_LO = 3;
+        private const int CHK_IP_BC = 4;
+        private const int CHK_MSK_0 = 5;
+        private const int CHK_MSK_0xFF = 6;
+        private const int CHK_MSK_JAGGED = 7;
+
+        // "UNT=" に続く単位の数字: 位置、長さ、コピー先の大きさ
+        private const int CMD_RCV_STS_IDX = 4;
+        private const int RECEIVE_STS_ASC_LEN = 1;
+        private const int CMD_RCV_STS_SIZE = RECEIVE_STS_ASC_LEN;
 
         // 応答種別
         public const string CMD_RES_KIND_OK = "OK";
@@ -88,9 +180,10 @@ namespace FieldbusParamTool
         private const int UDP_LOCAL_PORT = 22000;
         
         /// <summary>
-        /// Fixed address that the command and data TCP ports connect to.
+        /// Address that the command and data TCP ports connect to; the environment variable
+        /// FIELDBUS_MODULE_IP sets it when the form is created, 192.168.100.1 by default.
         /// </summary>
-        private const string TCP_CMD_IP_ADR = "192.168.100.1";      // 指令送信ポート用ＩＰアドレス
+        private readonly string TCP_CMD_IP_ADR = System.Environment.GetEnvironmentVariable("FIELDBUS_MODULE_IP") ?? "192.168.100.1";      // 指令送信ポート用ＩＰアドレス
         /// <summary>
         /// Commands go to 21000 and data is read from 21001, so the two TCP streams are kept on
         /// separate ports.
@@ -263,7 +356,6 @@ namespace FieldbusParamTool
         // ---------------------------------------------------------------------
         #region [Controls]
 
-        private IContainer components;
         private Button button1;
         private Label lblMessage;
         private GroupBox grpBoxNetWorkSetting;
