@@ -428,7 +428,7 @@ namespace FieldbusParamTool
             iMsgLength = byCmdCMV.Length;
 
             // 送信データ部
-            double lPresetVal = (double)a_iThreshVal / 10000;
+            double lPresetVal = (double)Math.Abs(a_iThreshVal) / 10000;
             string strPresetVal = String.Format("{0:F4}", lPresetVal);
             byte[] byThreshVal = Encoding.ASCII.GetBytes(strPresetVal);
             Array.Copy(byThreshVal, 0, byOutBuf, iMsgLength, byThreshVal.Length);
@@ -506,7 +506,7 @@ namespace FieldbusParamTool
             iMsgLength = byCmdCPR.Length;
 
             // 送信データ部
-            double lPresetVal = (double)a_iPresetVal / 10000;
+            double lPresetVal = (double)Math.Abs(a_iPresetVal) / 10000;
             string strPresetVal = String.Format("{0:F4}", lPresetVal);
             byte[] byPresetVal = Encoding.ASCII.GetBytes(strPresetVal);
             Array.Copy(byPresetVal, 0, byOutBuf, iMsgLength, byPresetVal.Length);
@@ -535,7 +535,7 @@ namespace FieldbusParamTool
             iMsgLength = byCmdMCV.Length;
 
             // 送信データ部
-            double lPresetVal = (double)a_iPresetVal / 10000;
+            double lPresetVal = (double)Math.Abs(a_iPresetVal) / 10000;
             string strPresetVal = String.Format("{0:F4}", lPresetVal);
             byte[] byPresetVal = Encoding.ASCII.GetBytes(strPresetVal);
             Array.Copy(byPresetVal, 0, byOutBuf, iMsgLength, byPresetVal.Length);

@@ -480,9 +480,9 @@ namespace FieldbusParamTool
                         bool bBuf = double.TryParse(strPreCntVal, out dPreCntVal);
                         if (true == bBuf)
                         {
-                            // The value is scaled to ten-thousandths and truncated toward zero.
-                            // For example, "1.2345" becomes 12345 and "-0.00005" becomes 0.
-                            strSeqRcvDat += ((int)(dPreCntVal * 10000)).ToString();
+                            // The value is scaled to ten-thousandths and rounded to the nearest
+                            // whole number. For example, "1.2345" becomes 12345 and "0.0003" 3.
+                            strSeqRcvDat += ((int)Math.Round(dPreCntVal * 10000)).ToString();
                             strSeqRcvDat += ",";
                         }
                         else
@@ -770,9 +770,9 @@ namespace FieldbusParamTool
                         bool bBuf = double.TryParse(strPreCntVal, out dPreCntVal);
                         if (true == bBuf)
                         {
-                            // The value is scaled to ten-thousandths and truncated, the same as
+                            // The value is scaled to ten-thousandths and rounded, the same as
                             // the axis preset.
-                            strSeqRcvDat += ((int)(dPreCntVal * 10000)).ToString();
+                            strSeqRcvDat += ((int)Math.Round(dPreCntVal * 10000)).ToString();
                             strSeqRcvDat += ",";
                         }
                         else
@@ -1027,9 +1027,9 @@ namespace FieldbusParamTool
                             Array.Copy(byRecvData,13, byData, 0, byData.Length);
                             string strCmpVal = Encoding.GetEncoding("SHIFT-JIS").GetString(byData);
                             dCmpVal = double.Parse(strCmpVal);
-                            // Scaled to ten-thousandths and truncated. For example, 0.5 becomes
+                            // Scaled to ten-thousandths and rounded. For example, 0.5 becomes
                             // 5000.
-                            iCmpChar = (int)(dCmpVal * 10000);
+                            iCmpChar = (int)Math.Round(dCmpVal * 10000);
                             strSeqRcvDat += iCmpChar.ToString() + ",";
                         }
                         else
@@ -1049,7 +1049,7 @@ namespace FieldbusParamTool
                             Array.Copy(byRecvData,13, byData, 0, byData.Length);
                             string strCmpVal = Encoding.GetEncoding("SHIFT-JIS").GetString(byData);
                             dCmpVal = double.Parse(strCmpVal);
-                            iCmpChar = (int)(dCmpVal * 10000);
+                            iCmpChar = (int)Math.Round(dCmpVal * 10000);
                             strSeqRcvDat += iCmpChar.ToString() + ",";
                         }
                         else
@@ -1069,7 +1069,7 @@ namespace FieldbusParamTool
                             Array.Copy(byRecvData,13, byData, 0, byData.Length);
                             string strCmpVal = Encoding.GetEncoding("SHIFT-JIS").GetString(byData);
                             dCmpVal = double.Parse(strCmpVal);
-                            iCmpChar = (int)(dCmpVal * 10000);
+                            iCmpChar = (int)Math.Round(dCmpVal * 10000);
                             strSeqRcvDat += iCmpChar.ToString() + ",";
                         }
                         else
@@ -1089,7 +1089,7 @@ namespace FieldbusParamTool
                             Array.Copy(byRecvData,13, byData, 0, byData.Length);
                             string strCmpVal = Encoding.GetEncoding("SHIFT-JIS").GetString(byData);
                             dCmpVal = double.Parse(strCmpVal);
-                            iCmpChar = (int)(dCmpVal * 10000);
+                            iCmpChar = (int)Math.Round(dCmpVal * 10000);
                             strSeqRcvDat += iCmpChar.ToString() + ",";
                         }
                         else

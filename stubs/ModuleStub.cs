@@ -20,7 +20,7 @@ namespace ModuleStub
 
         private const string QUAD = @"^(\d{1,3})\.(\d{1,3})\.(\d{1,3})\.(\d{1,3})$";
         private const string NUMBER = @"^[+-]\d{1,4}(\.\d{1,4})?$";
-        private const string ADD = @"^([+-])\[C00([0-9A-F])\](?:([+-])\[C00([0-9A-F])\])?$";
+        private const string ADD = @"^([+-])\[C0([0-9A-F])A\](?:([+-])\[C0([0-9A-F])A\])?$";
 
         // The value each set command takes, by command name.
         private static readonly Dictionary<string, string> Rules = new Dictionary<string, string>
@@ -43,12 +43,14 @@ namespace ModuleStub
             values["NIP"] = address.ToString();
             values["NSM"] = "255.255.255.0";
             values["NGW"] = "0.0.0.0";
+            // Axes and frames (slots) 0 to 15 are addressed as "[C0nA]" and "[C0nS]", n in hex.
             for (int i = 0; i < 16; i++)
             {
-                string slot = "[C00" + i.ToString("X") + "]";
-                values["IPR" + slot] = "+1";
-                values["REF" + slot] = "0";
-                values["MCV" + slot] = "+0.0000";
+                string axis = "[C0" + i.ToString("X") + "A]";
+                string slot = "[C0" + i.ToString("X") + "S]";
+                values["IPR" + axis] = "+1";
+                values["REF" + axis] = "0";
+                values["MCV" + axis] = "+0.0000";
                 values["ADD" + slot] = "+" + i.ToString("X");
                 values["OPD" + slot] = "0";
                 values["PSS" + slot] = "+0.0000";

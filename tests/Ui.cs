@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net;
@@ -29,17 +30,38 @@ namespace FieldbusParamTool.Tests
             }
             Module = new Module(IPAddress.Parse(Environment.GetEnvironmentVariable("FIELDBUS_MODULE_IP")));
             Module.Start();
+            // One UI thread for all the tests: Mono's WinForms marshals the background worker's
+            // events to the thread that first made a control.
+            Thread thread = new Thread(() =>
+            {
+                foreach (Action action in work.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            }) { IsBackground = true };
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
         }
 
-        /// <summary>Opens a MainForm, runs the body on its thread and closes the form.</summary>
-        public static void Run(Action<MainForm> body)
+        private static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+
+        /// <summary>
+        /// Opens a MainForm, runs the body on its thread and closes the form. A module address, where
+        /// given, is the FIELDBUS_MODULE_IP setting that this form alone is created with.
+        /// </summary>
+        public static void Run(Action<MainForm> body, string moduleAddress = null)
         {
             Exception error = null;
-            Thread thread = new Thread(() =>
+            ManualResetEventSlim done = new ManualResetEventSlim();
+            work.Add(() =>
             {
                 try
                 {
-                    using (MainForm form = new MainForm())
+                    string setting = Environment.GetEnvironmentVariable("FIELDBUS_MODULE_IP");
+                    Environment.SetEnvironmentVariable("FIELDBUS_MODULE_IP", moduleAddress ?? setting);
+                    MainForm created = new MainForm();
+                    Environment.SetEnvironmentVariable("FIELDBUS_MODULE_IP", setting);
+                    using (MainForm form = created)
                     {
                         form.Show();
                         Application.DoEvents();
@@ -51,10 +73,9 @@ namespace FieldbusParamTool.Tests
                 {
                     error = ex;
                 }
+                done.Set();
             });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            done.Wait();
             if (error != null)
             {
                 ExceptionDispatchInfo.Capture(error).Throw();
@@ -74,6 +95,15 @@ namespace FieldbusParamTool.Tests
         public static void Click(Form form, string name)
         {
             Find<Button>(form, name).PerformClick();
+        }
+
+        /// <summary>Types into a text box and leaves it, as a user moving to the next box does.</summary>
+        public static void Type(Form form, string name, string text)
+        {
+            TextBox box = Find<TextBox>(form, name);
+            box.Focus();
+            box.Text = text;
+            Find<Button>(form, "btnIPWrite").Focus();
         }
 
         /// <summary>Pumps the form's messages until the condition holds.</summary>
@@ -115,13 +145,14 @@ namespace FieldbusParamTool.Tests
         {
             Click(form, "button1");
             Click(form, "button2");
-            WaitUntil(() => Find<GroupBox>(form, "grpBoxParamSetting").Enabled);
+            WaitUntil(() => Find<GroupBox>(form, "grpBoxParamSetting").Enabled && !Find<Button>(form, "button2").Enabled);
         }
 
         /// <summary>Clicks a Set or Get button and waits for the sequence's closing message.</summary>
         public static string Sequence(Form form, string button)
         {
             Click(form, button);
+            Assert.False(Find<GroupBox>(form, "grpBoxParamSetting").Enabled, button + " started no sequence");
             WaitUntil(() => Find<GroupBox>(form, "grpBoxParamSetting").Enabled);
             return Text(form, "lblMessage");
         }
