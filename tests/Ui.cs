@@ -65,8 +65,15 @@ namespace FieldbusParamTool.Tests
                     {
                         form.Show();
                         Application.DoEvents();
-                        body(form);
-                        form.Close();
+                        try
+                        {
+                            body(form);
+                        }
+                        finally
+                        {
+                            // Closing, not only disposing, frees the form's UDP port for the next test.
+                            form.Close();
+                        }
                     }
                 }
                 catch (Exception ex)
