@@ -105,7 +105,7 @@ namespace FieldbusParamTool.Tests
             {
                 Action<string, string, string> refused = (name, text, back) =>
                 {
-                    Assert.Equal(new[] { "Setting Error" }, Ui.MessageBoxes(() => Ui.Find<ComboBox>(form, name).Text = text));
+                    Assert.Equal(new[] { "Setting Error" }, Ui.MessageBoxes(() => Ui.Combo(form, name, text)));
                     Assert.Equal(back, Ui.Text(form, name));
                 };
                 refused("cmbResol01", "0.2μm", "0.1μm");
@@ -118,12 +118,12 @@ namespace FieldbusParamTool.Tests
                 refused("cmbUnitSelect", "inch", "mm");
 
                 // The second axis of a frame may be "nan"; other text puts both of its boxes to "nan".
-                Ui.Find<ComboBox>(form, "cmbAxis2Pol02").Text = "-";
-                Ui.Find<ComboBox>(form, "cmbAxis2Guage02").Text = "Axis5 val";
+                Ui.Combo(form, "cmbAxis2Pol02", "-");
+                Ui.Combo(form, "cmbAxis2Guage02", "Axis5 val");
                 refused("cmbAxis2Pol02", "*", "nan");
                 Assert.Equal("nan", Ui.Text(form, "cmbAxis2Guage02"));
-                Ui.Find<ComboBox>(form, "cmbAxis2Pol02").Text = "+";
-                Ui.Find<ComboBox>(form, "cmbAxis2Guage02").Text = "Axis5 val";
+                Ui.Combo(form, "cmbAxis2Pol02", "+");
+                Ui.Combo(form, "cmbAxis2Guage02", "Axis5 val");
                 refused("cmbAxis2Guage02", "Axis0 val", "nan");
                 Assert.Equal("nan", Ui.Text(form, "cmbAxis2Pol02"));
             });

@@ -9,11 +9,6 @@ namespace FieldbusParamTool.Tests
     /// </summary>
     public class ParameterTests
     {
-        private static void Combo(Form form, string name, string text)
-        {
-            Ui.Find<ComboBox>(form, name).Text = text;
-        }
-
         private static void Number(Form form, string name, decimal value)
         {
             Ui.Find<NumericUpDown>(form, name).Value = value;
@@ -51,12 +46,12 @@ namespace FieldbusParamTool.Tests
             Ui.Run(form =>
             {
                 Ui.Connect(form);
-                Combo(form, "cmbResol01", "1.0μm");
-                Combo(form, "cmbPol01", "-");
-                Combo(form, "cmbOrigin01", "ON");
+                Ui.Combo(form, "cmbResol01", "1.0μm");
+                Ui.Combo(form, "cmbPol01", "-");
+                Ui.Combo(form, "cmbOrigin01", "ON");
                 Number(form, "numMasterPresetVal01", -5);
                 Number(form, "numMasterPresetVal02", 3);
-                Combo(form, "cmbResol16", "10.0μm");
+                Ui.Combo(form, "cmbResol16", "10.0μm");
                 Number(form, "numMasterPresetVal16", 12345678);
                 Assert.Equal("Success", Ui.Sequence(form, "btnAxisSetParam"));
                 Assert.Equal("IPR[C00A]=-3", Ui.Module.Execute("IPR[C00A]?"));
@@ -65,12 +60,12 @@ namespace FieldbusParamTool.Tests
                 Assert.Equal("IPR[C0FA]=+6", Ui.Module.Execute("IPR[C0FA]?"));
                 Assert.Equal("MCV[C0FA]=+1234.5678", Ui.Module.Execute("MCV[C0FA]?"));
 
-                Combo(form, "cmbResol01", "0.5μm");
-                Combo(form, "cmbPol01", "+");
-                Combo(form, "cmbOrigin01", "OFF");
+                Ui.Combo(form, "cmbResol01", "0.5μm");
+                Ui.Combo(form, "cmbPol01", "+");
+                Ui.Combo(form, "cmbOrigin01", "OFF");
                 Number(form, "numMasterPresetVal01", 0);
                 Number(form, "numMasterPresetVal02", 0);
-                Combo(form, "cmbResol16", "0.1μm");
+                Ui.Combo(form, "cmbResol16", "0.1μm");
                 Number(form, "numMasterPresetVal16", 0);
                 Assert.Equal("Success", Ui.Sequence(form, "btnAxisGetParam"));
                 Assert.Equal("1.0μm", Ui.Text(form, "cmbResol01"));
@@ -90,26 +85,26 @@ namespace FieldbusParamTool.Tests
             {
                 Ui.Connect(form);
                 Ui.Click(form, "btnDspViewSetting");
-                Combo(form, "cmbAxis1Pol01", "-");
-                Combo(form, "cmbAxis1Guage01", "Axis3 val");
-                Combo(form, "cmbAxis2Pol01", "+");
-                Combo(form, "cmbAxis2Guage01", "Axis16 val");
-                Combo(form, "cmbOutput01", "P-P");
+                Ui.Combo(form, "cmbAxis1Pol01", "-");
+                Ui.Combo(form, "cmbAxis1Guage01", "Axis3 val");
+                Ui.Combo(form, "cmbAxis2Pol01", "+");
+                Ui.Combo(form, "cmbAxis2Guage01", "Axis16 val");
+                Ui.Combo(form, "cmbOutput01", "P-P");
                 Number(form, "numPresetVal01", -70000);
-                Combo(form, "cmbOutput16", "Max");
+                Ui.Combo(form, "cmbOutput16", "Max");
                 Assert.Equal("Success", Ui.Sequence(form, "btnViewSetParam"));
                 Assert.Equal("ADD[C00S]=-2+F", Ui.Module.Execute("ADD[C00S]?"));
                 Assert.Equal("OPD[C00S]=3", Ui.Module.Execute("OPD[C00S]?"));
                 Assert.Equal("PSS[C00S]=-7.0000", Ui.Module.Execute("PSS[C00S]?"));
                 Assert.Equal("ADD[C0FS]=+F", Ui.Module.Execute("ADD[C0FS]?"));
 
-                Combo(form, "cmbAxis1Pol01", "+");
-                Combo(form, "cmbAxis1Guage01", "Axis1 val");
-                Combo(form, "cmbAxis2Pol01", "nan");
-                Combo(form, "cmbOutput01", "Real");
+                Ui.Combo(form, "cmbAxis1Pol01", "+");
+                Ui.Combo(form, "cmbAxis1Guage01", "Axis1 val");
+                Ui.Combo(form, "cmbAxis2Pol01", "nan");
+                Ui.Combo(form, "cmbOutput01", "Real");
                 Number(form, "numPresetVal01", 0);
-                Combo(form, "cmbAxis2Pol16", "-");
-                Combo(form, "cmbAxis2Guage16", "Axis2 val");
+                Ui.Combo(form, "cmbAxis2Pol16", "-");
+                Ui.Combo(form, "cmbAxis2Guage16", "Axis2 val");
                 Assert.Equal("Success", Ui.Sequence(form, "btnViewGetParam"));
                 Assert.Equal("-", Ui.Text(form, "cmbAxis1Pol01"));
                 Assert.Equal("Axis3 val", Ui.Text(form, "cmbAxis1Guage01"));
@@ -137,7 +132,7 @@ namespace FieldbusParamTool.Tests
                 Number(form, "numCmpC2D01", -10000);
                 Number(form, "numCmpC3D01", 5);
                 Number(form, "numCmpC4D01", 30000);
-                Combo(form, "CompGroupNumber", "3");
+                Ui.Combo(form, "CompGroupNumber", "3");
                 Assert.Equal("Success", Ui.Sequence(form, "btnCompSetParam"));
                 Assert.Equal("CMV[C02S]1,1=-2.0000", Ui.Module.Execute("CMV[C02S]1,1?"));
                 Assert.Equal("CMV[C02S]1,3=+0.0005", Ui.Module.Execute("CMV[C02S]1,3?"));
@@ -148,8 +143,8 @@ namespace FieldbusParamTool.Tests
 
                 Number(form, "numCmpC1D01", 1);
                 Number(form, "numCmpC3D01", 3);
-                Combo(form, "CompStepMode", "2");
-                Combo(form, "CompGroupNumber", "1");
+                Ui.Combo(form, "CompStepMode", "2");
+                Ui.Combo(form, "CompGroupNumber", "1");
                 Assert.Equal("Success", Ui.Sequence(form, "btnCompGetParam"));
                 Assert.Equal(-20000m, Number(form, "numCmpC1D01"));
                 Assert.Equal(5m, Number(form, "numCmpC3D01"));
@@ -166,11 +161,11 @@ namespace FieldbusParamTool.Tests
             {
                 Ui.Connect(form);
                 Ui.Click(form, "btnDspIoSetting");
-                Combo(form, "cmb1Input0", "9:Preset");
-                Combo(form, "cmb1Input7", "E:Pause");
-                Combo(form, "cmb1Output3", "3:CompOut2");
-                Combo(form, "cmb2Input5", "A:RstOrg");
-                Combo(form, "cmb2Output7", "7:OrgPass");
+                Ui.Combo(form, "cmb1Input0", "9:Preset");
+                Ui.Combo(form, "cmb1Input7", "E:Pause");
+                Ui.Combo(form, "cmb1Output3", "3:CompOut2");
+                Ui.Combo(form, "cmb2Input5", "A:RstOrg");
+                Ui.Combo(form, "cmb2Output7", "7:OrgPass");
                 Assert.Equal("Success", Ui.Sequence(form, "btnIoSetParam"));
                 Assert.Equal("IOF[T0I0]=9", Ui.Module.Execute("IOF[T0I0]?"));
                 Assert.Equal("IOF[T0I7]=E", Ui.Module.Execute("IOF[T0I7]?"));
@@ -179,10 +174,10 @@ namespace FieldbusParamTool.Tests
                 Assert.Equal("IOF[T1O7]=7", Ui.Module.Execute("IOF[T1O7]?"));
                 Assert.Equal("IOF[T1O6]=X", Ui.Module.Execute("IOF[T1O6]?"));
 
-                Combo(form, "cmb1Input0", "X:NoFunc");
-                Combo(form, "cmb1Input7", "0:Addr0");
-                Combo(form, "cmb2Output7", "X:NoFunc");
-                Combo(form, "cmb2Output6", "0:Drdy");
+                Ui.Combo(form, "cmb1Input0", "X:NoFunc");
+                Ui.Combo(form, "cmb1Input7", "0:Addr0");
+                Ui.Combo(form, "cmb2Output7", "X:NoFunc");
+                Ui.Combo(form, "cmb2Output6", "0:Drdy");
                 Assert.Equal("Success", Ui.Sequence(form, "btnIoGetParam"));
                 Assert.Equal("9:Preset", Ui.Text(form, "cmb1Input0"));
                 Assert.Equal("E:Pause", Ui.Text(form, "cmb1Input7"));
@@ -198,11 +193,11 @@ namespace FieldbusParamTool.Tests
             {
                 Ui.Connect(form);
                 Ui.Click(form, "btnDspOtherSetting");
-                Combo(form, "cmbUnitSelect", "Other");
+                Ui.Combo(form, "cmbUnitSelect", "Other");
                 Assert.Equal("Success", Ui.Sequence(form, "btnOtherSetParam"));
                 Assert.Equal("UNT=1", Ui.Module.Execute("UNT?"));
 
-                Combo(form, "cmbUnitSelect", "mm");
+                Ui.Combo(form, "cmbUnitSelect", "mm");
                 Assert.Equal("Success", Ui.Sequence(form, "btnOtherGetParam"));
                 Assert.Equal("Other", Ui.Text(form, "cmbUnitSelect"));
             });
@@ -214,10 +209,10 @@ namespace FieldbusParamTool.Tests
             {
                 Ui.Connect(form);
                 Ui.Click(form, "btnDspCompSetting");
-                Combo(form, "CompStepMode", "2");
+                Ui.Combo(form, "CompStepMode", "2");
                 Number(form, "numCmpC1D03", 2000);
                 Assert.Equal(new[] { "Illegal Parameter C1<C2 (Group 3)" }, Ui.MessageBoxes(() => Ui.Click(form, "btnCompSetParam")));
-                Combo(form, "CompStepMode", "4");
+                Ui.Combo(form, "CompStepMode", "4");
                 Number(form, "numCmpC1D03", 1000);
                 Number(form, "numCmpC3D05", 4000);
                 Assert.Equal(new[] { "Illegal Parameter C1<C2<C3<C4 (Group 5)" }, Ui.MessageBoxes(() => Ui.Click(form, "btnCompSetParam")));
@@ -225,7 +220,7 @@ namespace FieldbusParamTool.Tests
                 Assert.Equal("", Ui.Text(form, "lblMessage"));
 
                 // With no steps there is no order to keep.
-                Combo(form, "CompStepMode", "0");
+                Ui.Combo(form, "CompStepMode", "0");
                 Assert.Equal("Success", Ui.Sequence(form, "btnCompSetParam"));
                 Assert.Equal("CMV[C00S]5,3=+0.4000", Ui.Module.Execute("CMV[C00S]5,3?"));
             });

@@ -104,6 +104,12 @@ namespace FieldbusParamTool.Tests
             Find<Button>(form, name).PerformClick();
         }
 
+        /// <summary>Puts a text in a combo, as picking it from the list does.</summary>
+        public static void Combo(Form form, string name, string text)
+        {
+            Find<ComboBox>(form, name).Text = text;
+        }
+
         /// <summary>Types into a text box and leaves it, as a user moving to the next box does.</summary>
         public static void Type(Form form, string name, string text)
         {
