@@ -204,11 +204,10 @@ namespace FieldbusParamTool
             }
 
             // プリセット値
-            if (a_lPresetVal < 100000000L)
+            if (-100000000L < a_lPresetVal && a_lPresetVal < 100000000L)
             {
-                // Only the upper bound is checked, so a negative preset is passed straight to
-                // NumericUpDown.Value. Setting Value outside the control's Minimum and Maximum
-                // throws ArgumentOutOfRangeException.
+                // Both bounds are checked: setting NumericUpDown.Value outside the control's
+                // Minimum and Maximum throws ArgumentOutOfRangeException.
                 ctrlFound = this.Controls.Find("numPresetVal" + iNo.ToString("D2"), true);
                 if (ctrlFound.Length > 0)
                 {
@@ -495,8 +494,9 @@ namespace FieldbusParamTool
             {
                 // The stream is closed before the socket it was obtained from.
                 objStm.Close();
-                objSck.Close();
             }
+            // Also closed when it never connected or the module dropped the connection.
+            objSck.Close();
             // The UDP client may never have been created, so it is checked for null before
             // closing.
             if (udpClient != null)
@@ -530,7 +530,14 @@ namespace FieldbusParamTool
             lblMsgDelegate deg = FormlblMessage;
             // Invoke marshals the update to the UI thread and blocks until it is done. The async
             // send callback runs on a pool thread and cannot touch controls directly.
-            this.Invoke(deg, new object[] { strlblMsg });
+            try
+            {
+                this.Invoke(deg, new object[] { strlblMsg });
+            }
+            catch (InvalidOperationException)
+            {
+                // The form was closed before a socket callback ran, so there is no label left.
+            }
         }
 
         internal void FormGrpBox(bool flg)

@@ -115,8 +115,15 @@ namespace FieldbusParamTool
         private void dumyCallback(IAsyncResult ar)
         {
             //mod start 20190315
-            UpdateGrpBox(true);
-            UpdateBtnConnect(false);
+            try
+            {
+                UpdateGrpBox(true);
+                UpdateBtnConnect(false);
+            }
+            catch (InvalidOperationException)
+            {
+                // The form was closed before the send completed, so there are no controls left.
+            }
             //mod end
         }
 

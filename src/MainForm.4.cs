@@ -138,9 +138,9 @@ namespace FieldbusParamTool
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                // The progress value is a running sum, not a reset. Each step adds (new step ×
-                // 100) / 4, so it adds 25, then 50, then 75 (integer division).
-                iProgParsent += ((iCmdSeqStepNum * 100) / 4);
+                // The progress is the share of steps done: (new step × 100) / 4, so 25, then
+                // 50, then 75 (integer division).
+                iProgParsent = ((iCmdSeqStepNum * 100) / 4);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
             else
@@ -251,9 +251,9 @@ namespace FieldbusParamTool
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                // Five steps make up the whole read. Each step adds (step × 100) / 5, so it adds
-                // 20, then 40, and so on.
-                iProgParsent += ((iCmdSeqStepNum * 100) / 5);
+                // Five steps make up the whole read. The progress is (step × 100) / 5, so 20,
+                // then 40, and so on.
+                iProgParsent = ((iCmdSeqStepNum * 100) / 5);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
             else
@@ -359,9 +359,8 @@ namespace FieldbusParamTool
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                // 16 axes × 4 steps = 64 steps in all. Each step adds (step × 100) / 64 to the
-                // running progress sum.
-                iProgParsent += ((iCmdSeqStepNum * 100) / 64);
+                // 16 axes × 4 steps = 64 steps in all. The progress is (step × 100) / 64.
+                iProgParsent = ((iCmdSeqStepNum * 100) / 64);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
             else
@@ -520,7 +519,7 @@ namespace FieldbusParamTool
             {
                 iCmdSeqStepNum++;
                 // 16 axes × 5 steps = 80 steps in all.
-                iProgParsent += ((iCmdSeqStepNum * 100) / 80);
+                iProgParsent = ((iCmdSeqStepNum * 100) / 80);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
             else
@@ -623,7 +622,7 @@ namespace FieldbusParamTool
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent += ((iCmdSeqStepNum * 100) / 64);
+                iProgParsent = ((iCmdSeqStepNum * 100) / 64);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
             else
@@ -808,7 +807,7 @@ namespace FieldbusParamTool
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent += ((iCmdSeqStepNum * 100) / 80);
+                iProgParsent = ((iCmdSeqStepNum * 100) / 80);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
             else
@@ -971,7 +970,7 @@ namespace FieldbusParamTool
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent += 
+                iProgParsent = 
                     ((iCmdSeqStepNum * 100) / 40);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
@@ -1192,7 +1191,7 @@ namespace FieldbusParamTool
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent +=
+                iProgParsent =
                     ((iCmdSeqStepNum * 100) / 48);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
@@ -1292,7 +1291,7 @@ namespace FieldbusParamTool
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent += ((iCmdSeqStepNum * 100) / 40);
+                iProgParsent = ((iCmdSeqStepNum * 100) / 40);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
             else
@@ -1491,7 +1490,7 @@ namespace FieldbusParamTool
             {
                 iCmdSeqStepNum++;
                 // 8 indexes × 6 steps = 48 steps in all.
-                iProgParsent += ((iCmdSeqStepNum * 100) / 48);
+                iProgParsent = ((iCmdSeqStepNum * 100) / 48);
                 this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
             }
             else

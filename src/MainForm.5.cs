@@ -582,9 +582,9 @@ namespace FieldbusParamTool
                     for (ii = 0; 4 > ii; ii++)
                     {
                         bChk = Int32.TryParse(wkTmp[ii], out wkAdr[ii]);
-                        // TryParse accepts a leading sign, so "-1" parses, and only the upper
-                        // bound is checked here.
-                        if (false == bChk || 255 < wkAdr[ii])
+                        // TryParse accepts a leading sign, so "-1" parses; both bounds are
+                        // checked here.
+                        if (false == bChk || 0 > wkAdr[ii] || 255 < wkAdr[ii])
                         {
                             bRet = false;
                             a_iCode = CHK_IP_LEN;
@@ -654,7 +654,7 @@ namespace FieldbusParamTool
                     for (ii = 0; 4 > ii; ii++)
                     {
                         bChk = Int32.TryParse(wkTmp[ii], out wkMsk[ii]);
-                        if (false == bChk || 255 < wkMsk[ii])
+                        if (false == bChk || 0 > wkMsk[ii] || 255 < wkMsk[ii])
                         {
                             bRet = false;
                             a_iCode = CHK_IP_LEN;

@@ -847,7 +847,7 @@ namespace FieldbusParamTool
                 }
             }
             // マスタプリセット値(スピンコントロール) (コンボボックス#1-16)
-            if (a_lPresetVal < DEF_PRESET_VAL_MAX)
+            if ((DEF_PRESET_VAL_MIN < a_lPresetVal) && (a_lPresetVal < DEF_PRESET_VAL_MAX))
             {
                 // Same numbering again: "numMasterPresetVal" plus the two-digit 1-based axis
                 // number.

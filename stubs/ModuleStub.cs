@@ -79,7 +79,7 @@ namespace ModuleStub
         /// Answers one command: a query ("NAME?") with "NAME=value", a set ("NAME=value") with
         /// "NAME=OK" once the value is checked and stored, and anything else with "...=ERR".
         /// </summary>
-        public string Execute(string command)
+        public virtual string Execute(string command)
         {
             lock (values)
             {

@@ -61,7 +61,7 @@ namespace FieldbusParamTool.Tests
                 Assert.Empty(Ui.MessageBoxes(() => Ui.Type(form, "tbxIPWrite", "10.1.2.3")));
                 foreach (var entry in new[]
                 {
-                    Tuple.Create("10.1.2", range), Tuple.Create("10.1.2.256", range), Tuple.Create("10.1.x.3", range),
+                    Tuple.Create("10.1.2", range), Tuple.Create("10.1.2.256", range), Tuple.Create("10.1.x.3", range), Tuple.Create("10.-1.2.3", range),
                     Tuple.Create("0.1.2.3", range), Tuple.Create("224.1.2.3", range),
                     Tuple.Create("127.1.2.3", "Illegal IP address!!\r\n(do not use 127.xxx.xxx.xxx)\r\n"),
                     Tuple.Create("10.1.2.0", broadcast), Tuple.Create("10.1.2.255", broadcast),
@@ -90,6 +90,7 @@ namespace FieldbusParamTool.Tests
                     Tuple.Create("255.0.255.0", "Illegal value!!\r\n"),
                     Tuple.Create("255.255.255.1", "Illegal value!!\r\n"),
                     Tuple.Create("255.255.256.0", "Illegal value!!\r\n"),
+                    Tuple.Create("255.-1.0.0", "Illegal value!!\r\n"),
                 })
                 {
                     Assert.Equal(new[] { entry.Item2 }, Ui.MessageBoxes(() => Ui.Type(form, "tbxSNMWrite", entry.Item1)));

@@ -1,4 +1,7 @@
+using System;
+using System.Net;
 using System.Windows.Forms;
+using Module = ModuleStub.Module;
 using Xunit;
 
 namespace FieldbusParamTool.Tests
@@ -9,6 +12,17 @@ namespace FieldbusParamTool.Tests
     /// </summary>
     public class ParameterTests
     {
+        /// <summary>A module that answers every command with ERR.</summary>
+        private class RefusingModule : Module
+        {
+            public RefusingModule() : base(IPAddress.Parse(Environment.GetEnvironmentVariable("FIELDBUS_MODULE_IP"))) { }
+
+            public override string Execute(string command)
+            {
+                return command.Split('=', '?')[0] + "=ERR";
+            }
+        }
+
         private static void Number(Form form, string name, decimal value)
         {
             Ui.Find<NumericUpDown>(form, name).Value = value;
@@ -232,14 +246,21 @@ namespace FieldbusParamTool.Tests
             Ui.Run(form =>
             {
                 Ui.Connect(form);
-                // The form's checks let a signed octet through; the module answers ERR.
-                Ui.Type(form, "tbxIPWrite", "-1.2.3.4");
-                Assert.Equal("Error", Ui.Sequence(form, "btnIPWrite"));
-                Assert.NotEqual("NIP=-1.2.3.4", Ui.Module.Execute("NIP?"));
+                Ui.Module.Stop();
+                Module refusing = new RefusingModule();
+                refusing.Start();
+                try
+                {
+                    Assert.Equal("Error", Ui.Sequence(form, "btnIPWrite"));
+                }
+                finally
+                {
+                    refusing.Stop();
+                }
                 Assert.True(Ui.Find<GroupBox>(form, "grpBoxNetWorkSetting").Enabled);
 
+                // No module answers now.
                 Ui.Click(form, "btnDspOtherSetting");
-                Ui.Module.Stop();
                 try
                 {
                     Assert.Equal("Error", Ui.Sequence(form, "btnOtherGetParam"));
