@@ -247,22 +247,22 @@ namespace FieldbusParamTool.Tests
             {
                 Ui.Connect(form);
                 Ui.Module.Stop();
-                Module refusing = new RefusingModule();
-                refusing.Start();
                 try
                 {
-                    Assert.Equal("Error", Ui.Sequence(form, "btnIPWrite"));
-                }
-                finally
-                {
-                    refusing.Stop();
-                }
-                Assert.True(Ui.Find<GroupBox>(form, "grpBoxNetWorkSetting").Enabled);
+                    Module refusing = new RefusingModule();
+                    refusing.Start();
+                    try
+                    {
+                        Assert.Equal("Error", Ui.Sequence(form, "btnIPWrite"));
+                    }
+                    finally
+                    {
+                        refusing.Stop();
+                    }
+                    Assert.True(Ui.Find<GroupBox>(form, "grpBoxNetWorkSetting").Enabled);
 
-                // No module answers now.
-                Ui.Click(form, "btnDspOtherSetting");
-                try
-                {
+                    // No module answers now.
+                    Ui.Click(form, "btnDspOtherSetting");
                     Assert.Equal("Error", Ui.Sequence(form, "btnOtherGetParam"));
                 }
                 finally
