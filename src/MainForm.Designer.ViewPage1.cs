@@ -1,8 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.IO.Ports;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace FieldbusParamTool

@@ -8,13 +8,6 @@ using System.Net.Sockets;
 
 namespace FieldbusParamTool
 {
-    using System;
-    using System.Text;
-    using System.Windows.Forms;
-    using System.Drawing;                   // Font
-    using System.ComponentModel;            // BackgroundWorker用
-    using System.Net.Sockets;
-
     public partial class MainForm : Form
     {
     #region メンバーメソッド

@@ -1,7 +1,5 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
 
 namespace FieldbusParamTool
