@@ -46,7 +46,7 @@ namespace FieldbusParamTool
         int iCmdSeqOthRead()
         {
             int iRet, iLenCmd;
-            Byte[] byStsBuf = new Byte[CMD_RCV_STS_SIZE];
+            Byte[] byStsBuf = new Byte[RECEIVE_STS_ASC_LEN];
 
             iRet = 0;
 
@@ -122,12 +122,12 @@ namespace FieldbusParamTool
                                 e.Result = "Success";
                                 bWaitFlg = false;
                                 break;
-                            case CMD_SEQ_SET_IPCF:
+                            case CMD_SEQ_SET_IP:
                                 iRet = iCmdSeqIpSet();
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
 
-                            case CMD_SEQ_READ_IPCF:
+                            case CMD_SEQ_GET_IP:
                                 iRet = iCmdSeqIpRead();
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
@@ -137,7 +137,7 @@ namespace FieldbusParamTool
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
 
-                            case CMD_SEQ_READ_AXIS:
+                            case CMD_SEQ_GET_AXIS:
                                 iRet = iCmdSeqAxisRead();
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
@@ -147,7 +147,7 @@ namespace FieldbusParamTool
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
 
-                            case CMD_SEQ_READ_VIEW:
+                            case CMD_SEQ_GET_VIEW:
                                 iRet = iCmdSeqViewRead();
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
@@ -157,17 +157,17 @@ namespace FieldbusParamTool
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
 
-                            case CMD_SEQ_READ_COMP:
+                            case CMD_SEQ_GET_COMP:
                                 iRet = iCmdSeqCompRead();
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
 
-                            case CMD_SEQ_SET_SIO:
+                            case CMD_SEQ_SET_IO:
                                 iRet = iCmdSeqIoSet();
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
 
-                            case CMD_SEQ_READ_SIO:
+                            case CMD_SEQ_GET_IO:
                                 iRet = iCmdSeqIoRead();
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
@@ -177,7 +177,7 @@ namespace FieldbusParamTool
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
 
-                            case CMD_SEQ_READ_OTHR:
+                            case CMD_SEQ_GET_OTHR:
                                 iRet = iCmdSeqOthRead();
                                 e.Result = iRet == 0 ? null : 1 == iRet ? "Success" : "Error";
                                 break;
@@ -264,7 +264,7 @@ namespace FieldbusParamTool
 
                         int iAxisIdx = int.Parse(strRcvTmp[IDX_AXIS_AXIS]);
 
-                        if (iAxisIdx < MAX_AXIS)
+                        if (iAxisIdx < DEF_PARAM_CM_MAX)
                         {
                             gPrmAxis_iPol[iAxisIdx] = strRcvTmp[IDX_AXIS_POL] == "+" ? AXIS_PLUS : AXIS_MINUS;
                             // The unit sends a 1-based resolution and the table is 0-based, so a
@@ -278,11 +278,11 @@ namespace FieldbusParamTool
                             cmbOriginAry[iAxisIdx].Text = strUseOrgTbl[gPrmAxis_iUseOrg[iAxisIdx]];
 
                             long ltmp = gPrmAxis_lPreset[iAxisIdx];
-                            // The preset is clamped to the open range (-AXIS_PRES_MAX,
-                            // AXIS_PRES_MAX) before the int cast. If AXIS_PRES_MAX were 1000, then
-                            // -1000 would become -999 and 1000 would become 999.
-                            ltmp = (-AXIS_PRES_MAX >= ltmp) ? (1 - AXIS_PRES_MAX) : ltmp;
-                            ltmp = (AXIS_PRES_MAX <= ltmp) ? (AXIS_PRES_MAX - 1) : ltmp;
+                            // The preset is clamped to the open range (-DEF_PRESET_VAL_MAX,
+                            // DEF_PRESET_VAL_MAX) before the int cast. If DEF_PRESET_VAL_MAX were
+                            // 1000, then -1000 would become -999 and 1000 would become 999.
+                            ltmp = (-DEF_PRESET_VAL_MAX >= ltmp) ? (1 - DEF_PRESET_VAL_MAX) : ltmp;
+                            ltmp = (DEF_PRESET_VAL_MAX <= ltmp) ? (DEF_PRESET_VAL_MAX - 1) : ltmp;
                             numMasterPresetValAry[iAxisIdx].Value = (int)ltmp;
                         }
                         break;
@@ -297,7 +297,7 @@ namespace FieldbusParamTool
 
                         int iViewIdx = int.Parse(strRcvTmp[IDX_VIEW_VIEW]);
 
-                        if (iViewIdx < MAX_AXIS)
+                        if (iViewIdx < DEF_PARAM_CM_MAX)
                         {
                             gPrmView_iPol1[iViewIdx] = strRcvTmp[IDX_VIEW_POL1] == "+" ? AXIS_PLUS : AXIS_MINUS;
                             gPrmView_iGauge1[iViewIdx] = Convert.ToInt32(strRcvTmp[IDX_VIEW_GAUGE1], 16);
@@ -333,9 +333,9 @@ namespace FieldbusParamTool
 
                             long ltmp = gPrmView_lPreset[iViewIdx];
                             // The same open-range clamp as the axis preset, bounded by
-                            // VIEW_PRES_MAX.
-                            ltmp = (-VIEW_PRES_MAX >= ltmp) ? (1 - VIEW_PRES_MAX) : ltmp;
-                            ltmp = (VIEW_PRES_MAX <= ltmp) ? (VIEW_PRES_MAX - 1) : ltmp;
+                            // DEF_PRESET_VAL_MAX.
+                            ltmp = (-DEF_PRESET_VAL_MAX >= ltmp) ? (1 - DEF_PRESET_VAL_MAX) : ltmp;
+                            ltmp = (DEF_PRESET_VAL_MAX <= ltmp) ? (DEF_PRESET_VAL_MAX - 1) : ltmp;
                             numPresetValAry[iViewIdx].Value = (int)ltmp;
                         }
                         break;
@@ -353,7 +353,7 @@ namespace FieldbusParamTool
 
                         // Only the group index is range-checked. The axis field is parsed but not
                         // used, though a bad value still throws here.
-                        if (iComp_Group < MAX_COMPGROUP)
+                        if (iComp_Group < DEF_PARAM_COMP_MAX)
                         {
                             gPrmComp_lC1[iComp_Group] = long.Parse(strRcvTmp[IDX_COMP_COMP_C1]);
                             gPrmComp_lC2[iComp_Group] = long.Parse(strRcvTmp[IDX_COMP_COMP_C2]);
@@ -361,23 +361,23 @@ namespace FieldbusParamTool
                             gPrmComp_lC4[iComp_Group] = long.Parse(strRcvTmp[IDX_COMP_COMP_C4]);
 
                             long ltmp = gPrmComp_lC1[iComp_Group];
-                            ltmp = (-COMP_VAL_MAX >= ltmp) ? (1 - COMP_VAL_MAX) : ltmp;
-                            ltmp = (COMP_VAL_MAX <= ltmp) ? (COMP_VAL_MAX - 1) : ltmp;
+                            ltmp = (-DEF_THRESH_VAL_MAX >= ltmp) ? (1 - DEF_THRESH_VAL_MAX) : ltmp;
+                            ltmp = (DEF_THRESH_VAL_MAX <= ltmp) ? (DEF_THRESH_VAL_MAX - 1) : ltmp;
                             numCmpC1ValAry[iComp_Group].Value = (int)ltmp;
 
                             ltmp = gPrmComp_lC2[iComp_Group];
-                            ltmp = (-COMP_VAL_MAX >= ltmp) ? (1 - COMP_VAL_MAX) : ltmp;
-                            ltmp = (COMP_VAL_MAX <= ltmp) ? (COMP_VAL_MAX - 1) : ltmp;
+                            ltmp = (-DEF_THRESH_VAL_MAX >= ltmp) ? (1 - DEF_THRESH_VAL_MAX) : ltmp;
+                            ltmp = (DEF_THRESH_VAL_MAX <= ltmp) ? (DEF_THRESH_VAL_MAX - 1) : ltmp;
                             numCmpC2ValAry[iComp_Group].Value = (int)ltmp;
 
                             ltmp = gPrmComp_lC3[iComp_Group];
-                            ltmp = (-COMP_VAL_MAX >= ltmp) ? (1 - COMP_VAL_MAX) : ltmp;
-                            ltmp = (COMP_VAL_MAX <= ltmp) ? (COMP_VAL_MAX - 1) : ltmp;
+                            ltmp = (-DEF_THRESH_VAL_MAX >= ltmp) ? (1 - DEF_THRESH_VAL_MAX) : ltmp;
+                            ltmp = (DEF_THRESH_VAL_MAX <= ltmp) ? (DEF_THRESH_VAL_MAX - 1) : ltmp;
                             numCmpC3ValAry[iComp_Group].Value = (int)ltmp;
 
                             ltmp = gPrmComp_lC4[iComp_Group];
-                            ltmp = (-COMP_VAL_MAX >= ltmp) ? (1 - COMP_VAL_MAX) : ltmp;
-                            ltmp = (COMP_VAL_MAX <= ltmp) ? (COMP_VAL_MAX - 1) : ltmp;
+                            ltmp = (-DEF_THRESH_VAL_MAX >= ltmp) ? (1 - DEF_THRESH_VAL_MAX) : ltmp;
+                            ltmp = (DEF_THRESH_VAL_MAX <= ltmp) ? (DEF_THRESH_VAL_MAX - 1) : ltmp;
                             numCmpC4ValAry[iComp_Group].Value = (int)ltmp;
                         }
                         break;
@@ -422,7 +422,7 @@ namespace FieldbusParamTool
                         // The group number arrives 1-based and is stored 0-based.
                         int iComp_Num = int.Parse(strRcvTmp[IDX_COMP_GROUP_COMP_NUM]) - 1;
 
-                        if (iComp_Num < MAX_COMPGROUP)
+                        if (iComp_Num < DEF_PARAM_COMP_MAX)
                         {
                             gPrmComp_Group = iComp_Num;
                             CompGroupNumber.Text = strSelGrpNumTbl[gPrmComp_Group];
@@ -440,7 +440,7 @@ namespace FieldbusParamTool
 
                         int iIO1_Axis = int.Parse(strRcvTmp[IDX_SIO_AXIS]);
 
-                        // The bound of 8 here is a literal, unlike the MAX_AXIS bound used in the
+                        // The bound of 8 here is a literal, unlike the DEF_PARAM_CM_MAX bound used in the
                         // other cases.
                         if (iIO1_Axis < 8)
                         {
@@ -504,45 +504,45 @@ namespace FieldbusParamTool
                         break;
 
                     // set net work  
-                    case CMD_SEQ_SET_IPCF:
+                    case CMD_SEQ_SET_IP:
                         break;
                     // read net work
-                    case CMD_SEQ_READ_IPCF:
+                    case CMD_SEQ_GET_IP:
                         break;
 
                     // set axis
                     case CMD_SEQ_SET_AXIS:
                         break;
                     // read axis
-                    case CMD_SEQ_READ_AXIS:
+                    case CMD_SEQ_GET_AXIS:
                         break;
 
                     // set view
                     case CMD_SEQ_SET_VIEW:
                         break;
                     // read view
-                    case CMD_SEQ_READ_VIEW:
+                    case CMD_SEQ_GET_VIEW:
                         break;
 
                     // set compare
                     case CMD_SEQ_SET_COMP:
                         break;
                     // read compare
-                    case CMD_SEQ_READ_COMP:
+                    case CMD_SEQ_GET_COMP:
                         break;
 
                     // set sio
-                    case CMD_SEQ_SET_SIO:
+                    case CMD_SEQ_SET_IO:
                         break;
                     // read sio
-                    case CMD_SEQ_READ_SIO:
+                    case CMD_SEQ_GET_IO:
                         break;
 
                     // set other
                     case CMD_SEQ_SET_OTHR:
                         break;
                     // read other
-                    case CMD_SEQ_READ_OTHR:
+                    case CMD_SEQ_GET_OTHR:
                         break;
                 }
             }
@@ -852,14 +852,14 @@ namespace FieldbusParamTool
             // Paging wraps around at both ends. vSubAxisPageChgFunc treats page 0 as box 1 and
             // every other page as box 2.
             g_iPageAxisNum++;
-            g_iPageAxisNum = g_iPageAxisNum >= MAX_AXIS_PAGE ? 0 : g_iPageAxisNum;
+            g_iPageAxisNum = g_iPageAxisNum >= DEF_AXIS_PAGE_MAX ? 0 : g_iPageAxisNum;
             vSubAxisPageChgFunc(g_iPageAxisNum);
         }
         // Axis revese
         private void btnAxisPageRev_Click(object sender, EventArgs e)
         {
             g_iPageAxisNum--;
-            g_iPageAxisNum = g_iPageAxisNum < 0 ? (MAX_AXIS_PAGE - 1) : g_iPageAxisNum;
+            g_iPageAxisNum = g_iPageAxisNum < 0 ? (DEF_AXIS_PAGE_MAX - 1) : g_iPageAxisNum;
             vSubAxisPageChgFunc(g_iPageAxisNum);
         }
 
@@ -1004,7 +1004,7 @@ namespace FieldbusParamTool
         private void btnViewPageFwd_Click(object sender, EventArgs e)
         {
             g_iPageViewNum++;
-            g_iPageViewNum = g_iPageViewNum >= MAX_VIEW_PAGE ? 0 : g_iPageViewNum;
+            g_iPageViewNum = g_iPageViewNum >= DEF_VIEW_PAGE_MAX ? 0 : g_iPageViewNum;
             vSubViewPageChgFunc(g_iPageViewNum);
         }
 
@@ -1012,7 +1012,7 @@ namespace FieldbusParamTool
         private void btnViewPageRev_Click(object sender, EventArgs e)
         {
             g_iPageViewNum--;
-            g_iPageViewNum = g_iPageViewNum < 0 ? (MAX_VIEW_PAGE - 1) : g_iPageViewNum;
+            g_iPageViewNum = g_iPageViewNum < 0 ? (DEF_VIEW_PAGE_MAX - 1) : g_iPageViewNum;
             vSubViewPageChgFunc(g_iPageViewNum);
         }
 
@@ -1230,7 +1230,7 @@ namespace FieldbusParamTool
         private void btnCmpPageFwd_Click(object sender, EventArgs e)
         {
             g_iPageCompNum++;
-            g_iPageCompNum = g_iPageCompNum >= MAX_COMPFRAME ? 0 : g_iPageCompNum;
+            g_iPageCompNum = g_iPageCompNum >= DEF_COMP_PAGE_MAX ? 0 : g_iPageCompNum;
             vSubCompPageChgFunc(g_iPageCompNum);
             gPrmComp_Frame = g_iPageCompNum;
         }

@@ -67,15 +67,6 @@ namespace FieldbusParamTool
         // OTHER
         private const int CMD_SEQ_SET_OTHR = 10;
         private const int CMD_SEQ_GET_OTHR = 11;
-        // bgWorker_DoWork / bgWorker_RunWorkerCompleted で使う名前
-        private const int CMD_SEQ_SET_IPCF = CMD_SEQ_SET_IP;
-        private const int CMD_SEQ_READ_IPCF = CMD_SEQ_GET_IP;
-        private const int CMD_SEQ_READ_AXIS = CMD_SEQ_GET_AXIS;
-        private const int CMD_SEQ_READ_VIEW = CMD_SEQ_GET_VIEW;
-        private const int CMD_SEQ_READ_COMP = CMD_SEQ_GET_COMP;
-        private const int CMD_SEQ_SET_SIO = CMD_SEQ_SET_IO;
-        private const int CMD_SEQ_READ_SIO = CMD_SEQ_GET_IO;
-        private const int CMD_SEQ_READ_OTHR = CMD_SEQ_GET_OTHR;
         // No button starts this number.
         private const int CMD_SEQ_END = 12;
         // Pause between sequence steps (ms)
@@ -129,12 +120,7 @@ namespace FieldbusParamTool
         // "unit,"
         private const int IDX_OTHR_UNIT = 0;
 
-        private const int MAX_AXIS = DEF_PARAM_CM_MAX;              // 軸・画面数
-        private const int MAX_COMPGROUP = DEF_PARAM_COMP_MAX;       // コンパレータ行数
         private const int MAX_UNIT = 2;                             // 単位の選択肢数 (strUnitTbl)
-        private const int MAX_AXIS_PAGE = DEF_AXIS_PAGE_MAX;
-        private const int MAX_VIEW_PAGE = DEF_VIEW_PAGE_MAX;
-        private const int MAX_COMPFRAME = DEF_COMP_PAGE_MAX;
         // strPolTbl の "+" と "-" の位置
         private const int AXIS_PLUS = 0;
         private const int AXIS_MINUS = 1;
@@ -142,9 +128,6 @@ namespace FieldbusParamTool
         private const int COMP_VAL_STEP_1 = 0;
         private const int COMP_VAL_STEP_2 = 1;
         private const int COMP_VAL_STEP_4 = 2;
-        private const long AXIS_PRES_MAX = DEF_PRESET_VAL_MAX;
-        private const long VIEW_PRES_MAX = DEF_PRESET_VAL_MAX;
-        private const long COMP_VAL_MAX = DEF_THRESH_VAL_MAX;
 
         // bSubChkIpAddr / bSubChkSubnetMask の結果コード (0 は正常)
         private const int CHK_IP_LEN = 1;
@@ -155,10 +138,9 @@ namespace FieldbusParamTool
         private const int CHK_MSK_0xFF = 6;
         private const int CHK_MSK_JAGGED = 7;
 
-        // "UNT=" に続く単位の数字: 位置、長さ、コピー先の大きさ
+        // "UNT=" に続く単位の数字: 位置と長さ
         private const int CMD_RCV_STS_IDX = 4;
         private const int RECEIVE_STS_ASC_LEN = 1;
-        private const int CMD_RCV_STS_SIZE = RECEIVE_STS_ASC_LEN;
 
         // 応答種別
         public const string CMD_RES_KIND_OK = "OK";
