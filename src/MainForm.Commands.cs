@@ -668,14 +668,14 @@ namespace FieldbusParamTool
             }
             // Sequence 0 writes the network parameters. It is started only after all three
             // addresses pass the checks above.
-            vSuSeqStartFunc(0);
+            vSuSeqStartFunc(CMD_SEQ_SET_IP);
         }
         #endregion ネットワークパラメータ書き込みボタン
 
         #region ネットワークパラメータ取得ボタン
         private void btnIpRead_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(1);
+            vSuSeqStartFunc(CMD_SEQ_GET_IP);
         }
         #endregion ネットワークパラメータ取得ボタン
 
@@ -683,7 +683,7 @@ namespace FieldbusParamTool
         private void btnAxisSetParam_Click(object sender, EventArgs e)
         {
             // IPR
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < DEF_PARAM_CM_MAX; i++)
             {
                 // Each table index must be below its table length. The table lengths are the
                 // number of choices offered.
@@ -708,20 +708,20 @@ namespace FieldbusParamTool
                 
                 // Presets must lie strictly between -100000000 and 100000000. At 1/10000 scaling
                 // this keeps the integer part to at most four digits.
-                if (gPrmAxis_lPreset[i] <= -100000000 || gPrmAxis_lPreset[i] >= 100000000)
+                if (gPrmAxis_lPreset[i] <= DEF_PRESET_VAL_MIN || gPrmAxis_lPreset[i] >= DEF_PRESET_VAL_MAX)
                 {
                     System.Windows.Forms.MessageBox.Show("Illegal Axis" + (i + 1) + " Setting");
                     return;
                 }
             }
-            vSuSeqStartFunc(2);
+            vSuSeqStartFunc(CMD_SEQ_SET_AXIS);
         }
         #endregion 軸別パラメータ設定ボタン
 
         #region 軸別パラメータ取得ボタン
         private void btnAxisGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(3);
+            vSuSeqStartFunc(CMD_SEQ_GET_AXIS);
         }
         #endregion 軸別パラメータ取得ボタン
 
@@ -729,7 +729,7 @@ namespace FieldbusParamTool
         private void btnViewSetParam_Click(object sender, EventArgs e)
         {
             // OPD,ADD
-            for (int i = 0; i < 16; i++)
+            for (int i = 0; i < DEF_PARAM_CM_MAX; i++)
             {
                 if (gPrmView_iPol1[i] >= strPolTbl.Length)
                 {
@@ -759,20 +759,20 @@ namespace FieldbusParamTool
                     return;
                 }
 
-                if (gPrmView_lPreset[i] <= -100000000 || gPrmView_lPreset[i] >= 100000000)
+                if (gPrmView_lPreset[i] <= DEF_PRESET_VAL_MIN || gPrmView_lPreset[i] >= DEF_PRESET_VAL_MAX)
                 {
                     System.Windows.Forms.MessageBox.Show("Illegal Frame" + strFrameTbl[i] + " Setting");
                     return;
                 }
             }
-            vSuSeqStartFunc(4);
+            vSuSeqStartFunc(CMD_SEQ_SET_VIEW);
         }
         #endregion ビュー別パラメータ設定ボタン
 
         #region ビュー別パラメータ取得ボタン
         private void btnViewGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(5);
+            vSuSeqStartFunc(CMD_SEQ_GET_VIEW);
         }
         #endregion ビュー別パラメータ取得ボタン
 
@@ -780,13 +780,13 @@ namespace FieldbusParamTool
         private void btnCompSetParam_Click(object sender, EventArgs e)
         {
             // CMV,CMS,CMM
-            if (16 <= gPrmComp_Frame)
+            if (DEF_COMP_PAGE_MAX <= gPrmComp_Frame)
             {
                 System.Windows.Forms.MessageBox.Show("Illegal Frame Number");
                 return;
             }
 
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < DEF_PARAM_COMP_MAX; i++)
             {
                 int j = i + 1;
                 // Comparator values are allowed from -99999999 to 99999999 inclusive, that is
@@ -846,14 +846,14 @@ namespace FieldbusParamTool
                 System.Windows.Forms.MessageBox.Show("Illegal Select Group Number Parameter");
                 return;
             }
-            vSuSeqStartFunc(6);
+            vSuSeqStartFunc(CMD_SEQ_SET_COMP);
         }
         #endregion 比較動作パラメータ設定ボタン
 
         #region 比較動作パラメータ取得ボタン
         private void btnCompGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(7);
+            vSuSeqStartFunc(CMD_SEQ_GET_COMP);
         }
         #endregion 比較動作パラメータ取得ボタン
 
@@ -861,7 +861,7 @@ namespace FieldbusParamTool
         private void btnIoSetParam_Click(object sender, EventArgs e)
         {
             // IOF
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < DEF_PARAM_IO_BIT_MAX; i++)
             {
                 // Each of the eight bits on both I/O units is checked against its own function
                 // table before anything is sent.
@@ -887,14 +887,14 @@ namespace FieldbusParamTool
                 }
 
             }
-            vSuSeqStartFunc(8);
+            vSuSeqStartFunc(CMD_SEQ_SET_IO);
         }
         #endregion IOパラメータ設定ボタン
 
         #region IOパラメータ取得ボタン
         private void btnIoGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(9);
+            vSuSeqStartFunc(CMD_SEQ_GET_IO);
         }
         #endregion IOパラメータ取得ボタン
 

@@ -29,30 +29,30 @@ namespace FieldbusParamTool
         public string gPrmIP_subnet = "255.255.255.0";     // サブネットマスク
         public string gPrmIP_gateway = "192.168.0.254";     // ディフォルトゲートウェイ
 
-        public int[] gPrmAxis_iPol = new int[16];    // 極性スイッチ
-        public int[] gPrmAxis_iResol = new int[16];    // 分解能スイッチ
-        public int[] gPrmAxis_iUseOrg = new int[16];    // 原点補正の使用
-        public long[] gPrmAxis_lPreset = new long[16];    // プリセット値
+        public int[] gPrmAxis_iPol = new int[DEF_PARAM_CM_MAX];    // 極性スイッチ
+        public int[] gPrmAxis_iResol = new int[DEF_PARAM_CM_MAX];    // 分解能スイッチ
+        public int[] gPrmAxis_iUseOrg = new int[DEF_PARAM_CM_MAX];    // 原点補正の使用
+        public long[] gPrmAxis_lPreset = new long[DEF_PARAM_CM_MAX];    // プリセット値
 
-        public int[] gPrmView_iPol1 = new int[16]; // 極性スイッチ１
-        public int[] gPrmView_iGauge1 = new int[16];    // ゲージ値１
-        public int[] gPrmView_iPol2 = new int[16];    // 極性スイッチ２
-        public int[] gPrmView_iGauge2 = new int[16];    // ゲージ値２
-        public int[] gPrmView_iOutput = new int[16];    // 出力
-        public long[] gPrmView_lPreset = new long[16];    // プリセット値
+        public int[] gPrmView_iPol1 = new int[DEF_PARAM_CM_MAX]; // 極性スイッチ１
+        public int[] gPrmView_iGauge1 = new int[DEF_PARAM_CM_MAX];    // ゲージ値１
+        public int[] gPrmView_iPol2 = new int[DEF_PARAM_CM_MAX];    // 極性スイッチ２
+        public int[] gPrmView_iGauge2 = new int[DEF_PARAM_CM_MAX];    // ゲージ値２
+        public int[] gPrmView_iOutput = new int[DEF_PARAM_CM_MAX];    // 出力
+        public long[] gPrmView_lPreset = new long[DEF_PARAM_CM_MAX];    // プリセット値
 
-        public long[] gPrmComp_lC1 = new long[8];
+        public long[] gPrmComp_lC1 = new long[DEF_PARAM_COMP_MAX];
 
-        public long[] gPrmComp_lC2 = new long[8];
+        public long[] gPrmComp_lC2 = new long[DEF_PARAM_COMP_MAX];
 
-        public long[] gPrmComp_lC3 = new long[8];
+        public long[] gPrmComp_lC3 = new long[DEF_PARAM_COMP_MAX];
 
-        public long[] gPrmComp_lC4 = new long[8];
+        public long[] gPrmComp_lC4 = new long[DEF_PARAM_COMP_MAX];
 
-        public int[] gPrmIO_IN1 = new int[8];
-        public int[] gPrmIO_IN2 = new int[8];
-        public int[] gPrmIO_OUT1 = new int[8];
-        public int[] gPrmIO_OUT2 = new int[8];
+        public int[] gPrmIO_IN1 = new int[DEF_PARAM_IO_BIT_MAX];
+        public int[] gPrmIO_IN2 = new int[DEF_PARAM_IO_BIT_MAX];
+        public int[] gPrmIO_OUT1 = new int[DEF_PARAM_IO_BIT_MAX];
+        public int[] gPrmIO_OUT2 = new int[DEF_PARAM_IO_BIT_MAX];
 
         /// UDPコマンド・シーケンス番号
         public int iCmdSeqNum = -1;                   // コマンド・シーケンス番号
@@ -204,7 +204,7 @@ namespace FieldbusParamTool
             }
 
             // プリセット値
-            if (-100000000L < a_lPresetVal && a_lPresetVal < 100000000L)
+            if (DEF_PRESET_VAL_MIN < a_lPresetVal && a_lPresetVal < DEF_PRESET_VAL_MAX)
             {
                 // Both bounds are checked: setting NumericUpDown.Value outside the control's
                 // Minimum and Maximum throws ArgumentOutOfRangeException.
@@ -233,7 +233,7 @@ namespace FieldbusParamTool
             // Each comparator value must lie strictly between -100000000 and 100000000 (at most 8
             // digits). A value outside this range is skipped, so the control keeps its previous
             // value rather than showing an error.
-            if (-100000000L < a_lC1 && a_lC1 < 100000000L)
+            if (DEF_THRESH_VAL_MIN < a_lC1 && a_lC1 < DEF_THRESH_VAL_MAX)
             {
                 // The name suffix is 1-based and two-digit: index 7 finds "numCmpC1D08".
                 ctrlFound = this.Controls.Find("numCmpC1D" + iNo.ToString("D2"), true);
@@ -243,7 +243,7 @@ namespace FieldbusParamTool
                 }
             }
 
-            if (-100000000L < a_lC2 && a_lC2 < 100000000L)
+            if (DEF_THRESH_VAL_MIN < a_lC2 && a_lC2 < DEF_THRESH_VAL_MAX)
             {
                 ctrlFound = this.Controls.Find("numCmpC2D" + iNo.ToString("D2"), true);
                 if (ctrlFound.Length > 0)
@@ -252,7 +252,7 @@ namespace FieldbusParamTool
                 }
             }
 
-            if (-100000000L < a_lC3 && a_lC3 < 100000000L)
+            if (DEF_THRESH_VAL_MIN < a_lC3 && a_lC3 < DEF_THRESH_VAL_MAX)
             {
                 ctrlFound = this.Controls.Find("numCmpC3D" + iNo.ToString("D2"), true);
                 if (ctrlFound.Length > 0)
@@ -261,7 +261,7 @@ namespace FieldbusParamTool
                 }
             }
 
-            if (-100000000L < a_lC4 && a_lC4 < 100000000L)
+            if (DEF_THRESH_VAL_MIN < a_lC4 && a_lC4 < DEF_THRESH_VAL_MAX)
             {
                 ctrlFound = this.Controls.Find("numCmpC4D" + iNo.ToString("D2"), true);
                 if (ctrlFound.Length > 0)
@@ -383,7 +383,7 @@ namespace FieldbusParamTool
             vSubLoadIpSetting(gPrmIP_addr, gPrmIP_subnet, gPrmIP_gateway);
 
             // 軸設定
-            for (int iAxis = 0; iAxis < 16; iAxis++)
+            for (int iAxis = 0; iAxis < DEF_PARAM_CM_MAX; iAxis++)
             {
                 gPrmAxis_iPol[iAxis] = 0;
                 gPrmAxis_iResol[iAxis] = 0;
@@ -393,7 +393,7 @@ namespace FieldbusParamTool
             }
 
             // 表示設定
-            for (int iView = 0; iView < 16; iView++)
+            for (int iView = 0; iView < DEF_PARAM_CM_MAX; iView++)
             {
                 gPrmView_iPol1[iView] = 0;
                 // Each display row starts by showing its own axis value with the second source
@@ -407,7 +407,7 @@ namespace FieldbusParamTool
             }
 
             // コンパレータ設定
-            for (int iComp = 0; iComp < 8; iComp++)
+            for (int iComp = 0; iComp < DEF_PARAM_COMP_MAX; iComp++)
             {
                 // The comparator defaults rise in steps of 1000 from C1 to C4. All of them fall
                 // inside the range accepted by vSubLoadCompSetting1.
@@ -423,7 +423,7 @@ namespace FieldbusParamTool
             vSubLoadCompSetting2(gPrmComp_Step, gPrmComp_Group);
 
             // I/O 設定（すべて機能なし）
-            for (int iIo = 0; iIo < 8; iIo++)
+            for (int iIo = 0; iIo < DEF_PARAM_IO_BIT_MAX; iIo++)
             {
                 // The last entry of each function table is "X:NoFunc", so Length - 1 selects "no
                 // function". If entries are added after it, this default changes.

@@ -134,7 +134,7 @@ namespace FieldbusParamTool
                 // The progress is the share of steps done: (new step × 100) / 4, so 25, then
                 // 50, then 75 (integer division).
                 iProgParsent = ((iCmdSeqStepNum * 100) / 4);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -147,7 +147,8 @@ namespace FieldbusParamTool
 
         /// <summary>
         /// Reads the address, mask and gateway, one per call. It collects them as comma-separated
-        /// text and reports them with code -10 at step 4. Return codes follow iCmdSeqIpSet.
+        /// text and reports them with PROG_DATA_NET_WORK at step 4. Return codes follow
+        /// iCmdSeqIpSet.
         /// </summary>
         int iCmdSeqIpRead()
         {
@@ -229,8 +230,8 @@ namespace FieldbusParamTool
 
                  // Notice Result
                 case 4:
-                    // Code -10 passes the collected address text to the progress handler.
-                    this.bgWorker.ReportProgress(-10, strSeqRcvDat);
+                    // PROG_DATA_NET_WORK passes the collected address text to the progress handler.
+                    this.bgWorker.ReportProgress(PROG_DATA_NET_WORK, strSeqRcvDat);
                     iRet = 1;
                     break;
 
@@ -247,7 +248,7 @@ namespace FieldbusParamTool
                 // Five steps make up the whole read. The progress is (step × 100) / 5, so 20,
                 // then 40, and so on.
                 iProgParsent = ((iCmdSeqStepNum * 100) / 5);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -327,7 +328,7 @@ namespace FieldbusParamTool
                     // once, only after all 16 axes have been written. A success there returns 1
                     // and ends the sequence.
                     iCmdSeqIndexNum++;
-                    if (16 <= iCmdSeqIndexNum)
+                    if (DEF_PARAM_CM_MAX <= iCmdSeqIndexNum)
                     {
                         Array.Clear(bySendData, 0, bySendData.Length);
                         int iLen = MakeSetCmdSAV(ref bySendData);
@@ -354,7 +355,7 @@ namespace FieldbusParamTool
                 iCmdSeqStepNum++;
                 // 16 axes × 4 steps = 64 steps in all. The progress is (step × 100) / 64.
                 iProgParsent = ((iCmdSeqStepNum * 100) / 64);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -366,7 +367,7 @@ namespace FieldbusParamTool
 
         /// <summary>
         /// Reads the parameters of the 16 axes in five steps each (80 steps). Each axis is reported
-        /// with code -20 as "index,polarity,resolution,useOrg,preset,".
+        /// with PROG_DATA_AXIS as "index,polarity,resolution,useOrg,preset,".
         /// </summary>
         int iCmdSeqAxisRead()
         {
@@ -393,16 +394,16 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenIpr))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        // The polarity is the single character at CMD_SEQ_SET_OTHR. Only '+' or
+                        // The polarity is the single character at offset 10. Only '+' or
                         // '-' is accepted.
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, 1);
+                        Array.Copy(byRecvData, 10, byData, 0, 1);
                         string strPol = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
                         if (("+" == strPol) || ("-" == strPol))
                         {
                             strSeqRcvDat += strPol + ",";
 
                             Array.Clear(byData, 0, byData.Length);
-                            Array.Copy(byRecvData, CMD_SEQ_GET_OTHR, byData, 0, 1);
+                            Array.Copy(byRecvData, 11, byData, 0, 1);
                             string strResol = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
                             // int.Parse throws on a non-digit character, and that exception is not
                             // caught in this method. Only resolutions 1 to 6 are accepted.
@@ -435,7 +436,7 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenRef))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, 1);
+                        Array.Copy(byRecvData, 10, byData, 0, 1);
                         string strUseOrg = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
                         
                         // The reference method must be a digit below 2, which means 0 or 1. A
@@ -464,9 +465,9 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenMCV))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        // 32 bytes starting at CMD_SEQ_SET_OTHR are read as a decimal number.
+                        // 32 bytes starting at offset 10 are read as a decimal number.
                         // TryParse turns unreadable text into a -1 result instead of an exception.
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, byData.Length);
+                        Array.Copy(byRecvData, 10, byData, 0, byData.Length);
                         string strPreCntVal = Encoding.GetEncoding("SHIFT-JIS").GetString(byData);
                         double dPreCntVal = 0;
                         bool bBuf = double.TryParse(strPreCntVal, out dPreCntVal);
@@ -491,11 +492,11 @@ namespace FieldbusParamTool
 
                 // Treat Received Data
                 case 4:
-                    this.bgWorker.ReportProgress(-20, strSeqRcvDat);
+                    this.bgWorker.ReportProgress(PROG_DATA_AXIS, strSeqRcvDat);
                     // Moving to the next axis happens only after the current axis has been
                     // reported. The sequence returns 1 once all 16 have been read.
                     iCmdSeqIndexNum++;
-                    if (16 <= iCmdSeqIndexNum)
+                    if (DEF_PARAM_CM_MAX <= iCmdSeqIndexNum)
                     {
                         iRet = 1;
                     }
@@ -513,7 +514,7 @@ namespace FieldbusParamTool
                 iCmdSeqStepNum++;
                 // 16 axes × 5 steps = 80 steps in all.
                 iProgParsent = ((iCmdSeqStepNum * 100) / 80);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -590,7 +591,7 @@ namespace FieldbusParamTool
                     // SAV is sent only once the 16th view has been written, and a success returns
                     // 1.
                     iCmdSeqIndexNum++;
-                    if (16 <= iCmdSeqIndexNum)
+                    if (DEF_PARAM_CM_MAX <= iCmdSeqIndexNum)
                     {
                         Array.Clear(bySendData, 0, bySendData.Length);
                         int iLen = MakeSetCmdSAV(ref bySendData);
@@ -616,7 +617,7 @@ namespace FieldbusParamTool
             {
                 iCmdSeqStepNum++;
                 iProgParsent = ((iCmdSeqStepNum * 100) / 64);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -627,8 +628,8 @@ namespace FieldbusParamTool
         }
 
         /// <summary>
-        /// Reads the settings of 16 views in five steps each. Each view is reported with code -30
-        /// as "index,pol1,gauge1,pol2,gauge2,operation,preset,".
+        /// Reads the settings of 16 views in five steps each. Each view is reported with
+        /// PROG_DATA_VIEW as "index,pol1,gauge1,pol2,gauge2,operation,preset,".
         /// </summary>
         int iCmdSeqViewRead()
         {
@@ -655,7 +656,7 @@ namespace FieldbusParamTool
 
                         // <+/-polarity(1st axis)>															[0][1]
                         Array.Clear(byData, 0, byData.Length);
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, 1);
+                        Array.Copy(byRecvData, 10, byData, 0, 1);
                         string strPol = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
 
                         if (("+" == strPol) || ("-" == strPol))
@@ -667,7 +668,7 @@ namespace FieldbusParamTool
                             // The gauge is a single hex digit, 0 to F. Convert.ToInt32 throws on
                             // anything else, so the check for less than 16 always holds for a
                             // value that parses.
-                            Array.Copy(byRecvData, CMD_SEQ_GET_OTHR, byData, 0, 1);
+                            Array.Copy(byRecvData, 11, byData, 0, 1);
                             string strGunge = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
                             int iGunge = Convert.ToInt32(strGunge, 16);
                             if (16 > iGunge)
@@ -728,7 +729,7 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenOpd))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, 1);
+                        Array.Copy(byRecvData, 10, byData, 0, 1);
                         string strOpe = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
                         // The operation must be a digit from 0 to 3. int.Parse throws on a
                         // non-digit.
@@ -756,7 +757,7 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenPss))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, byData.Length);
+                        Array.Copy(byRecvData, 10, byData, 0, byData.Length);
                         string strPreCntVal = Encoding.GetEncoding("SHIFT-JIS").GetString(byData);
                         double dPreCntVal = 0;
                         bool bBuf = double.TryParse(strPreCntVal, out dPreCntVal);
@@ -781,10 +782,10 @@ namespace FieldbusParamTool
 
                 // Treat Received Data
                 case 4:
-                    // Code -30 reports one view. The sequence ends with 1 after view 16.
-                    this.bgWorker.ReportProgress(-30, strSeqRcvDat);
+                    // PROG_DATA_VIEW reports one view. The sequence ends with 1 after view 16.
+                    this.bgWorker.ReportProgress(PROG_DATA_VIEW, strSeqRcvDat);
                     iCmdSeqIndexNum++;
-                    if (16 <= iCmdSeqIndexNum)
+                    if (DEF_PARAM_CM_MAX <= iCmdSeqIndexNum)
                     {
                         iRet = 1;
                     }
@@ -801,7 +802,7 @@ namespace FieldbusParamTool
             {
                 iCmdSeqStepNum++;
                 iProgParsent = ((iCmdSeqStepNum * 100) / 80);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -822,7 +823,7 @@ namespace FieldbusParamTool
             int iCoincidence = 0;
 
             // A frame of 16 or more fails at once. Nothing is sent and the step does not move.
-            if (16 <= iFrame)
+            if (DEF_COMP_PAGE_MAX <= iFrame)
             {
                 iRet = (-1);
             }
@@ -905,7 +906,7 @@ namespace FieldbusParamTool
                         // The fifth step moves on to the next index. The frame-wide settings are
                         // sent only after index 8.
                         iCmdSeqIndexNum++;
-                        if (8 <= iCmdSeqIndexNum)
+                        if (DEF_PARAM_COMP_MAX <= iCmdSeqIndexNum)
                         {
                             // CMM, CMS and SAV are chained, and each one runs only if the one
                             // before it succeeded. SAV is last, so nothing is stored after a
@@ -965,7 +966,7 @@ namespace FieldbusParamTool
                 iCmdSeqStepNum++;
                 iProgParsent = 
                     ((iCmdSeqStepNum * 100) / 40);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -978,7 +979,8 @@ namespace FieldbusParamTool
 
         /// <summary>
         /// Reads four comparison values for each of 8 indexes in the selected frame, in six steps
-        /// each (48 steps). Each index is reported with code -40 as "frame,index,v1,v2,v3,v4,".
+        /// each (48 steps). Each index is reported with PROG_DATA_COMP_COM as
+        /// "frame,index,v1,v2,v3,v4,".
         /// After the last index, CMM is reported with -41 and CMS with -42.
         /// </summary>
         int iCmdSeqCompRead()
@@ -990,7 +992,7 @@ namespace FieldbusParamTool
             double dCmpVal = 0;
             int iCmpChar = 0;
 
-            if (16 <= iFrame)
+            if (DEF_COMP_PAGE_MAX <= iFrame)
             {
                 iRet = (-1);
             }
@@ -1092,10 +1094,10 @@ namespace FieldbusParamTool
 
                     // Receiving is completed
                     case 5:
-                        this.bgWorker.ReportProgress(-40, strSeqRcvDat);
+                        this.bgWorker.ReportProgress(PROG_DATA_COMP_COM, strSeqRcvDat);
                         iCmdSeqIndexNum++;
 
-                        if (8 <= iCmdSeqIndexNum)
+                        if (DEF_PARAM_COMP_MAX <= iCmdSeqIndexNum)
                         {
                             // The result is set to finished first. A failure in the CMM or CMS
                             // read that follows replaces it with -1.
@@ -1112,7 +1114,7 @@ namespace FieldbusParamTool
                                 if (true == bSubSendRecvCmd(bySendData, iLen))
                                 {
                                     Array.Clear(byData, 0, byData.Length);
-                                    Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, byData.Length);
+                                    Array.Copy(byRecvData, 10, byData, 0, byData.Length);
                                     string strCoin = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
 
                                     int iTemCoin = int.Parse(strCoin);
@@ -1125,7 +1127,7 @@ namespace FieldbusParamTool
                                     )
                                     {
                                         strSeqRcvDat += strCoin + ",";
-                                        this.bgWorker.ReportProgress(-41, strSeqRcvDat);
+                                        this.bgWorker.ReportProgress(PROG_DATA_COMP_STP, strSeqRcvDat);
                                     }
                                     else
                                     {
@@ -1150,7 +1152,7 @@ namespace FieldbusParamTool
                                 if (true == bSubSendRecvCmd(bySendData, iLen))
                                 {
                                     Array.Clear(byData, 0, byData.Length);
-                                    Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, byData.Length);
+                                    Array.Copy(byRecvData, 10, byData, 0, byData.Length);
                                     string strGrp = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
 
                                     int iGrp = int.Parse(strGrp);
@@ -1158,7 +1160,7 @@ namespace FieldbusParamTool
                                     if ((1 <= iGrp) && (8 >= iGrp))
                                     {
                                         strSeqRcvDat += strGrp + ",";
-                                        this.bgWorker.ReportProgress(-42, strSeqRcvDat);
+                                        this.bgWorker.ReportProgress(PROG_DATA_COMP_GRP, strSeqRcvDat);
                                     }
                                     else
                                     {
@@ -1171,7 +1173,7 @@ namespace FieldbusParamTool
                                     iRet = -1;
                                 }
                             } // if(-1!=iRet)
-                        } // if (8 <= iCmdSeqIndexNum)
+                        } // if (DEF_PARAM_COMP_MAX <= iCmdSeqIndexNum)
                         break;
 
                     default:
@@ -1186,7 +1188,7 @@ namespace FieldbusParamTool
                 iCmdSeqStepNum++;
                 iProgParsent =
                     ((iCmdSeqStepNum * 100) / 48);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -1259,7 +1261,7 @@ namespace FieldbusParamTool
                     iCmdSeqIndexNum++;
                     // The -1 check always passes, because this step sends nothing before it. SAV
                     // therefore depends only on the index count.
-                    if ((8 <= iCmdSeqIndexNum) && (-1 != iRet) )
+                    if ((DEF_PARAM_IO_BIT_MAX <= iCmdSeqIndexNum) && (-1 != iRet) )
                     {
                         Array.Clear(bySendData, 0, bySendData.Length);
                         int iLen = MakeSetCmdSAV(ref bySendData);
@@ -1285,7 +1287,7 @@ namespace FieldbusParamTool
             {
                 iCmdSeqStepNum++;
                 iProgParsent = ((iCmdSeqStepNum * 100) / 40);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {
@@ -1300,7 +1302,7 @@ namespace FieldbusParamTool
 
         /// <summary>
         /// Reads four input/output assignments for each of 8 indexes, in six steps each (48 steps).
-        /// Each index is reported with code -50 as "index,in1,out1,in2,out2,".
+        /// Each index is reported with PROG_DATA_SIO as "index,in1,out1,in2,out2,".
         /// </summary>
         int iCmdSeqIoRead()
         {
@@ -1324,7 +1326,7 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenIof1))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, byData.Length);
+                        Array.Copy(byRecvData, 10, byData, 0, byData.Length);
                         string strIof = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
 
                         //INXの場合は受信部から0x05で始まるので特別な対応をとる
@@ -1360,7 +1362,7 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenIof2))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, byData.Length);
+                        Array.Copy(byRecvData, 10, byData, 0, byData.Length);
                         string strIof = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
                     
                         //INXの場合は受信部から0x05で始まるので特別な対応をとる
@@ -1398,7 +1400,7 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenIof3))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, byData.Length);
+                        Array.Copy(byRecvData, 10, byData, 0, byData.Length);
                         string strIof = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
 
                         //INXの場合は受信部から0x05で始まるので特別な対応をとる
@@ -1434,7 +1436,7 @@ namespace FieldbusParamTool
                     if (true == bSubSendRecvCmd(bySendData, iLenIof4))
                     {
                         Array.Clear(byData, 0, byData.Length);
-                        Array.Copy(byRecvData, CMD_SEQ_SET_OTHR, byData, 0, byData.Length);
+                        Array.Copy(byRecvData, 10, byData, 0, byData.Length);
                         string strIof = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
                     
                         if ("X" == strIof)
@@ -1463,10 +1465,10 @@ namespace FieldbusParamTool
 
                 // Treat Received Data
                 case 5:
-                    this.bgWorker.ReportProgress(-50, strSeqRcvDat);
+                    this.bgWorker.ReportProgress(PROG_DATA_SIO, strSeqRcvDat);
                     iCmdSeqIndexNum++;
                     // The sequence returns 1 after index 8 has been reported.
-                    if (8 <= iCmdSeqIndexNum)
+                    if (DEF_PARAM_IO_BIT_MAX <= iCmdSeqIndexNum)
                     {
                         iRet = 1;
                     }
@@ -1484,7 +1486,7 @@ namespace FieldbusParamTool
                 iCmdSeqStepNum++;
                 // 8 indexes × 6 steps = 48 steps in all.
                 iProgParsent = ((iCmdSeqStepNum * 100) / 48);
-                this.bgWorker.ReportProgress(-3, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
             }
             else
             {

@@ -39,8 +39,8 @@ namespace FieldbusParamTool
             return iRet;
         }
         /// <summary>
-        /// Reads the unit setting. The status bytes are decoded as text and parsed in the base
-        /// CMD_SEQ_SET_OTHR. The value is accepted only if it indexes strUnitTbl, and it is passed
+        /// Reads the unit setting. The status bytes are decoded as text and parsed in base 10.
+        /// The value is accepted only if it indexes strUnitTbl, and it is passed
         /// to the UI as "value," for PROG_DATA_OTHR.
         /// </summary>
         int iCmdSeqOthRead()
@@ -57,7 +57,7 @@ namespace FieldbusParamTool
                 Array.Clear(byStsBuf, 0, byStsBuf.Length);
                 Array.Copy(byRecvData, CMD_RCV_STS_IDX, byStsBuf, 0, byStsBuf.Length);
                 string strTmp = System.Text.Encoding.GetEncoding("SHIFT-JIS").GetString(byStsBuf, 0, RECEIVE_STS_ASC_LEN);
-                int iTmp = Convert.ToInt32(strTmp, CMD_SEQ_SET_OTHR);
+                int iTmp = Convert.ToInt32(strTmp, 10);
                 // A negative parse result also passes this test. Only the upper bound is checked
                 // here.
                 if (iTmp < strUnitTbl.Length)
@@ -312,7 +312,7 @@ namespace FieldbusParamTool
                             {
                                 gPrmView_iGauge2[iViewIdx] = Convert.ToInt32(strRcvTmp[IDX_VIEW_GAUGE2], 16);
                             }
-                            gPrmView_iOutput[iViewIdx] = Convert.ToInt32(strRcvTmp[IDX_VIEW_OUTPUT], CMD_SEQ_SET_OTHR);
+                            gPrmView_iOutput[iViewIdx] = Convert.ToInt32(strRcvTmp[IDX_VIEW_OUTPUT], 10);
                             gPrmView_lPreset[iViewIdx] = long.Parse(strRcvTmp[IDX_VIEW_PRE]);
 
                             cmbAxis1PolAry[iViewIdx].Text = strPolTbl[gPrmView_iPol1[iViewIdx]];
@@ -440,9 +440,7 @@ namespace FieldbusParamTool
 
                         int iIO1_Axis = int.Parse(strRcvTmp[IDX_SIO_AXIS]);
 
-                        // The bound of 8 here is a literal, unlike the DEF_PARAM_CM_MAX bound used in the
-                        // other cases.
-                        if (iIO1_Axis < 8)
+                        if (iIO1_Axis < DEF_PARAM_IO_BIT_MAX)
                         {
                             // "X" maps to the last entry of the function table, and any other
                             // value is read as hex.

@@ -27,8 +27,8 @@ namespace FieldbusParamTool
         /// </summary>
         private const int DEF_PARAM_COMP_MAX = 8;             // パラメータ型式値ＭＡＸ
         /// <summary>
-        /// Preset limits are symmetric around zero, ±100,000,000. The load code only checks the
-        /// upper side, and it uses a strict less-than.
+        /// Preset limits are symmetric around zero, ±100,000,000. The load code checks both sides
+        /// with strict comparisons.
         /// </summary>
         private const long DEF_PRESET_VAL_MAX = 100000000;      // プリセット値ＭＡＸ
         private const long DEF_PRESET_VAL_MIN = -100000000;     // プリセット値ＭＩＮ
