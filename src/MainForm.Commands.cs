@@ -70,7 +70,7 @@ namespace FieldbusParamTool
 
             // Invoke blocks this worker thread until the UI thread has written the address, so the
             // box is filled before the comparison below.
-            this.Invoke(new MyDelegate(FormtxtConnectIpAdr), strIp);
+            this.Invoke(new txtConnectIpAdrDelegate(FormtxtConnectIpAdr), strIp);
 
             // Only a module answering with TCP_CMD_IP_ADR goes on to the CQT broadcast. Any other
             // address is shown in the box and then stops here.
@@ -89,7 +89,7 @@ namespace FieldbusParamTool
             //mod start 20190315
             if (udpClient == null)
             {
-                // The socket is bound to the PC address chosen in button1_Click and the fixed
+                // The socket is bound to the PC address chosen in btnStart_Click and the fixed
                 // local port. A second bind to the same endpoint fails while another socket holds
                 // it.
                 udpClient = new UdpClient(new IPEndPoint(IPAddress.Parse(txtMyIpAdr.Text), UDP_LOCAL_PORT));
@@ -98,10 +98,10 @@ namespace FieldbusParamTool
             // Broadcast must be enabled on the socket before sending to IPAddress.Broadcast, or
             // the send fails.
             udpClient.EnableBroadcast = true;
-            IPEndPoint e = new IPEndPoint(IPAddress.Broadcast, UDP_REMORT_PORT);
+            IPEndPoint e = new IPEndPoint(IPAddress.Broadcast, UDP_REMOTE_PORT);
             // Sending does not wait for a reply. The UI switch to the connected state happens in
-            // dumyCallback once the send completes.
-            udpClient.BeginSend(sendBytes, sendBytes.Length, e, new AsyncCallback(dumyCallback), udpClient);
+            // CqtSendCallback once the send completes.
+            udpClient.BeginSend(sendBytes, sendBytes.Length, e, new AsyncCallback(CqtSendCallback), udpClient);
             //mod end
 
             return;
@@ -112,7 +112,7 @@ namespace FieldbusParamTool
         /// and disables the connect button. It does not check EndSend or wait for any answer from
         /// the module.
         /// </summary>
-        private void dumyCallback(IAsyncResult ar)
+        private void CqtSendCallback(IAsyncResult ar)
         {
             //mod start 20190315
             try
@@ -128,10 +128,9 @@ namespace FieldbusParamTool
         }
 
         // ルーチン受信ボタンクリック時
-        private void button1_Click(object sender, EventArgs e)
+        private void btnStart_Click(object sender, EventArgs e)
         {
-            // AdrError is set to true when a matching address is found, despite its name.
-            bool AdrError = false;
+            bool bAdrFound = false;
             string strHostName = Dns.GetHostName();
             IPAddress[] adrList = Dns.GetHostAddresses(strHostName);
             string strAdrValue;
@@ -145,13 +144,13 @@ namespace FieldbusParamTool
                 if (strAdrValue.Contains(TCP_CMD_IP_ADR.Substring(0, TCP_CMD_IP_ADR.LastIndexOf('.'))) == true)
                 {
                     txtMyIpAdr.Text = strAdrValue;
-                    AdrError = true;
+                    bAdrFound = true;
                 }
             }
 
             // The PC must sit on the module's subnet but must not use the module's own address,
             // because both ends would then share one IP.
-            if ((AdrError == false) || (txtMyIpAdr.Text == TCP_CMD_IP_ADR))
+            if ((bAdrFound == false) || (txtMyIpAdr.Text == TCP_CMD_IP_ADR))
             {
                 System.Windows.Forms.MessageBox.Show("Check your PC's IP address!!\r\nPlease Set your PC's IP address\r\n(192.168.100.2 to 192.168.100.254)");
                 return;
@@ -162,7 +161,7 @@ namespace FieldbusParamTool
             ((Button)sender).Enabled = false;
             // The clear button is enabled only once discovery has started, because it broadcasts
             // through the same socket.
-            button2.Enabled = true;
+            btnConnect.Enabled = true;
             //mod end
 
             udpClient = new UdpClient(new IPEndPoint(IPAddress.Parse(txtMyIpAdr.Text), UDP_LOCAL_PORT));
@@ -172,10 +171,10 @@ namespace FieldbusParamTool
         }
 
         // IP Address、ChannelNoクリアボタン
-        private void button2_Click(object sender, EventArgs e)
+        private void btnConnect_Click(object sender, EventArgs e)
         {
             //mod start 20190315
-            button1.Enabled = false;
+            btnStart.Enabled = false;
             //mod end
             lblMessage.Text = "";
             // The old connection address is cleared before CON=0 is broadcast, so the box stays
@@ -193,7 +192,7 @@ namespace FieldbusParamTool
             }
 
             udpClient.EnableBroadcast = true;
-            IPEndPoint e2 = new IPEndPoint(IPAddress.Broadcast, UDP_REMORT_PORT);
+            IPEndPoint e2 = new IPEndPoint(IPAddress.Broadcast, UDP_REMOTE_PORT);
 
             udpClient.BeginSend(sendBytes, sendBytes.Length, e2, new AsyncCallback(SendCallback), udpClient);
             
@@ -282,11 +281,11 @@ namespace FieldbusParamTool
         /// become 'A', 'B' and so on, so axis 11 gives "[C00B]". The same mapping is used by every
         /// slot and axis builder below.
         /// </summary>
-        private int MakeSetCmdIPR(int a_iGuage, int a_iPolarity, int a_iResol, ref byte[] byOutBuf)
+        private int MakeSetCmdIPR(int a_iGauge, int a_iPolarity, int a_iResol, ref byte[] byOutBuf)
         {
             // IPR[C00A]=+1
             byte[] byCmdIPR = Encoding.ASCII.GetBytes("IPR[C00A]=+1");
-            byCmdIPR[6] = (a_iGuage < 10) ? (byte)(a_iGuage + (int)0x30) : (byte)(a_iGuage - 10 + (int)0x41);
+            byCmdIPR[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
             // Polarity 0 is sent as '+'. Any other value is sent as '-'.
             byCmdIPR[10] = (a_iPolarity == 0) ? (byte)0x2b : (byte)0x2d;
             // Resolution indexes are zero-based but sent one-based, so index 0 becomes '1'.
@@ -294,29 +293,29 @@ namespace FieldbusParamTool
             Array.Copy(byCmdIPR, 0, byOutBuf, 0, byCmdIPR.Length);
             return byCmdIPR.Length;
         }
-        private int MakeGetCmdIPR(int a_iGuage, ref byte[] byOutBuf)
+        private int MakeGetCmdIPR(int a_iGauge, ref byte[] byOutBuf)
         {
             // IPR[C00A]?
             byte[] byCmdIPR = Encoding.ASCII.GetBytes("IPR[C00A]?");
-            byCmdIPR[6] = (a_iGuage < 10) ? (byte)(a_iGuage + (int)0x30) : (byte)(a_iGuage - 10 + (int)0x41);
+            byCmdIPR[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
             Array.Copy(byCmdIPR, 0, byOutBuf, 0, byCmdIPR.Length);
             return byCmdIPR.Length;
         }
-        private int MakeSetCmdREF(int a_iGuage, int a_iUseOrg, ref byte[] byOutBuf)
+        private int MakeSetCmdREF(int a_iGauge, int a_iUseOrg, ref byte[] byOutBuf)
         {
             // REF[C00A]=0
             byte[] byCmdREF = Encoding.ASCII.GetBytes("REF[C00A]=0");
-            byCmdREF[6] = (a_iGuage < 10) ? (byte)(a_iGuage + (int)0x30) : (byte)(a_iGuage - 10 + (int)0x41);
+            byCmdREF[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
             // Any nonzero a_iUseOrg is sent as '1'.
             byCmdREF[10] = (a_iUseOrg == 0) ? (byte)0x30 : (byte)0x31;
             Array.Copy(byCmdREF, 0, byOutBuf, 0, byCmdREF.Length);
             return byCmdREF.Length;
         }
-        private int MakeGetCmdREF(int a_iGuage, ref byte[] byOutBuf)
+        private int MakeGetCmdREF(int a_iGauge, ref byte[] byOutBuf)
         {
             // REF[C00A]?
             byte[] byCmdREF = Encoding.ASCII.GetBytes("REF[C00A]?");
-            byCmdREF[6] = (a_iGuage < 10) ? (byte)(a_iGuage + (int)0x30) : (byte)(a_iGuage - 10 + (int)0x41);
+            byCmdREF[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
             Array.Copy(byCmdREF, 0, byOutBuf, 0, byCmdREF.Length);
             return byCmdREF.Length;
         }
@@ -530,13 +529,13 @@ namespace FieldbusParamTool
             Array.Copy(byCmdCPR, 0, byOutBuf, 0, byCmdCPR.Length);
             return byCmdCPR.Length;
         }
-        private int MakeSetCmdMCV(int a_iGuage, int a_iPresetVal, ref byte[] byOutBuf)
+        private int MakeSetCmdMCV(int a_iGauge, int a_iPresetVal, ref byte[] byOutBuf)
         {
             int iMsgLength;
 
             // MCV[C00A]=+
             byte[] byCmdMCV = Encoding.ASCII.GetBytes("MCV[C00A]=+");
-            byCmdMCV[6]  = (a_iGuage < 10) ? (byte)(a_iGuage + (int)0x30) : (byte)(a_iGuage - 10 + (int)0x41);
+            byCmdMCV[6]  = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
             byCmdMCV[10] = (a_iPresetVal >= 0) ? (byte)0x2b : (byte)0x2d;
             Array.Copy(byCmdMCV, 0, byOutBuf, 0, byCmdMCV.Length);
             iMsgLength = byCmdMCV.Length;
@@ -551,11 +550,11 @@ namespace FieldbusParamTool
             // 送信データ長
             return iMsgLength;
         }
-        private int MakeGetCmdMCV(int a_iGuage, ref byte[] byOutBuf)
+        private int MakeGetCmdMCV(int a_iGauge, ref byte[] byOutBuf)
         {
             // MCV[C00A]?
             byte[] byCmdMCV = Encoding.ASCII.GetBytes("MCV[C00A]?");
-            byCmdMCV[6] = (a_iGuage < 10) ? (byte)(a_iGuage + (int)0x30) : (byte)(a_iGuage - 10 + (int)0x41);
+            byCmdMCV[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
             Array.Copy(byCmdMCV, 0, byOutBuf, 0, byCmdMCV.Length);
             return byCmdMCV.Length;
         }
@@ -591,7 +590,7 @@ namespace FieldbusParamTool
         }
 
         // 送信シーケンス開始関数
-        private void vSuSeqStartFunc(int a_iCmdNum)
+        private void vSubSeqStartFunc(int a_iCmdNum)
         {
             // The sequence number selects which command list the background worker sends. The step
             // and index counters restart at zero for each run.
@@ -599,13 +598,13 @@ namespace FieldbusParamTool
             iCmdSeqStepNum = 0;
             iCmdSeqIndexNum = 0;
             bWaitFlg = true;
-            iProgParsent = 0;
+            iProgPercent = 0;
             // Both groups are disabled so no second sequence can start while bgWorker is busy.
             // RunWorkerAsync throws if the worker is already running.
             grpBoxNetWorkSetting.Enabled = false;
             grpBoxParamSetting.Enabled = false;
             lblMessage.Text = "Please Wait";
-            progressBar1.Value = iProgParsent;
+            progressBar1.Value = iProgPercent;
             bgWorker.RunWorkerAsync(100);
         }
 
@@ -668,14 +667,14 @@ namespace FieldbusParamTool
             }
             // Sequence 0 writes the network parameters. It is started only after all three
             // addresses pass the checks above.
-            vSuSeqStartFunc(CMD_SEQ_SET_IP);
+            vSubSeqStartFunc(CMD_SEQ_SET_IP);
         }
         #endregion ネットワークパラメータ書き込みボタン
 
         #region ネットワークパラメータ取得ボタン
         private void btnIpRead_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(CMD_SEQ_GET_IP);
+            vSubSeqStartFunc(CMD_SEQ_GET_IP);
         }
         #endregion ネットワークパラメータ取得ボタン
 
@@ -714,14 +713,14 @@ namespace FieldbusParamTool
                     return;
                 }
             }
-            vSuSeqStartFunc(CMD_SEQ_SET_AXIS);
+            vSubSeqStartFunc(CMD_SEQ_SET_AXIS);
         }
         #endregion 軸別パラメータ設定ボタン
 
         #region 軸別パラメータ取得ボタン
         private void btnAxisGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(CMD_SEQ_GET_AXIS);
+            vSubSeqStartFunc(CMD_SEQ_GET_AXIS);
         }
         #endregion 軸別パラメータ取得ボタン
 
@@ -765,14 +764,14 @@ namespace FieldbusParamTool
                     return;
                 }
             }
-            vSuSeqStartFunc(CMD_SEQ_SET_VIEW);
+            vSubSeqStartFunc(CMD_SEQ_SET_VIEW);
         }
         #endregion ビュー別パラメータ設定ボタン
 
         #region ビュー別パラメータ取得ボタン
         private void btnViewGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(CMD_SEQ_GET_VIEW);
+            vSubSeqStartFunc(CMD_SEQ_GET_VIEW);
         }
         #endregion ビュー別パラメータ取得ボタン
 
@@ -846,14 +845,14 @@ namespace FieldbusParamTool
                 System.Windows.Forms.MessageBox.Show("Illegal Select Group Number Parameter");
                 return;
             }
-            vSuSeqStartFunc(CMD_SEQ_SET_COMP);
+            vSubSeqStartFunc(CMD_SEQ_SET_COMP);
         }
         #endregion 比較動作パラメータ設定ボタン
 
         #region 比較動作パラメータ取得ボタン
         private void btnCompGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(CMD_SEQ_GET_COMP);
+            vSubSeqStartFunc(CMD_SEQ_GET_COMP);
         }
         #endregion 比較動作パラメータ取得ボタン
 
@@ -887,14 +886,14 @@ namespace FieldbusParamTool
                 }
 
             }
-            vSuSeqStartFunc(CMD_SEQ_SET_IO);
+            vSubSeqStartFunc(CMD_SEQ_SET_IO);
         }
         #endregion IOパラメータ設定ボタン
 
         #region IOパラメータ取得ボタン
         private void btnIoGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(CMD_SEQ_GET_IO);
+            vSubSeqStartFunc(CMD_SEQ_GET_IO);
         }
         #endregion IOパラメータ取得ボタン
 
@@ -907,14 +906,14 @@ namespace FieldbusParamTool
                 System.Windows.Forms.MessageBox.Show("Illegal Parameter");
                 return;
             }
-            vSuSeqStartFunc(CMD_SEQ_SET_OTHR);
+            vSubSeqStartFunc(CMD_SEQ_SET_OTHR);
         }
         #endregion その他パラメータ設定ボタン
 
         #region その他パラメータ取得ボタン
         private void btnOtherGetParam_Click(object sender, EventArgs e)
         {
-            vSuSeqStartFunc(CMD_SEQ_GET_OTHR);
+            vSubSeqStartFunc(CMD_SEQ_GET_OTHR);
         }
         #endregion その他パラメータ取得ボタン
     }

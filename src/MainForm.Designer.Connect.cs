@@ -82,11 +82,11 @@ namespace FieldbusParamTool
             // 
             this.groupBox3.Controls.Add(this.label64);
             this.groupBox3.Controls.Add(this.txtConnectIpAdr);
-            this.groupBox3.Controls.Add(this.button2);
+            this.groupBox3.Controls.Add(this.btnConnect);
             this.groupBox3.Controls.Add(this.lblMessage);
             this.groupBox3.Controls.Add(this.label63);
             this.groupBox3.Controls.Add(this.txtMyIpAdr);
-            this.groupBox3.Controls.Add(this.button1);
+            this.groupBox3.Controls.Add(this.btnStart);
             this.groupBox3.Location = new System.Drawing.Point(513, 12);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(402, 154);
@@ -114,17 +114,17 @@ namespace FieldbusParamTool
             this.txtConnectIpAdr.Size = new System.Drawing.Size(116, 23);
             this.txtConnectIpAdr.TabIndex = 138;
             // 
-            // button2
+            // btnConnect
             // 
-            this.button2.Enabled = false;
-            this.button2.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.button2.Location = new System.Drawing.Point(300, 65);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(89, 30);
-            this.button2.TabIndex = 137;
-            this.button2.Text = "Connect";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnConnect.Enabled = false;
+            this.btnConnect.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnConnect.Location = new System.Drawing.Point(300, 65);
+            this.btnConnect.Name = "btnConnect";
+            this.btnConnect.Size = new System.Drawing.Size(89, 30);
+            this.btnConnect.TabIndex = 137;
+            this.btnConnect.Text = "Connect";
+            this.btnConnect.UseVisualStyleBackColor = true;
+            this.btnConnect.Click += new System.EventHandler(this.btnConnect_Click);
             // 
             // label63
             // 

@@ -26,7 +26,7 @@ namespace FieldbusParamTool
         /// </summary>
         private void InitializeComponent() 
         {
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnStart = new System.Windows.Forms.Button();
             this.lblMessage = new System.Windows.Forms.Label();
             this.grpBoxNetWorkSetting = new System.Windows.Forms.GroupBox();
             this.tbxDGWRead = new System.Windows.Forms.TextBox();
@@ -399,7 +399,7 @@ namespace FieldbusParamTool
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
 			this.label64 = new System.Windows.Forms.Label();
 			this.txtConnectIpAdr = new System.Windows.Forms.TextBox();
-			this.button2 = new System.Windows.Forms.Button();
+			this.btnConnect = new System.Windows.Forms.Button();
 			this.label63 = new System.Windows.Forms.Label();
 			this.txtMyIpAdr = new System.Windows.Forms.TextBox();
 			this.lstBoxMainForm = new System.Windows.Forms.ListBox();
@@ -487,16 +487,16 @@ namespace FieldbusParamTool
 			this.groupBox3.SuspendLayout();
             this.SuspendLayout();
             // 
-            // button1
+            // btnStart
             // 
-            this.button1.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.button1.Location = new System.Drawing.Point(300, 22);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(89, 30);
-            this.button1.TabIndex = 4;
-            this.button1.Text = "Start";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnStart.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnStart.Location = new System.Drawing.Point(300, 22);
+            this.btnStart.Name = "btnStart";
+            this.btnStart.Size = new System.Drawing.Size(89, 30);
+            this.btnStart.TabIndex = 4;
+            this.btnStart.Text = "Start";
+            this.btnStart.UseVisualStyleBackColor = true;
+            this.btnStart.Click += new System.EventHandler(this.btnStart_Click);
             // 
             // lblMessage
             // 

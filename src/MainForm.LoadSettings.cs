@@ -507,7 +507,7 @@ namespace FieldbusParamTool
         }
 
         // UI スレッドへ渡す更新メソッドの型
-        private delegate void MyDelegate(string text);
+        private delegate void txtConnectIpAdrDelegate(string text);
         private delegate void lblMsgDelegate(string text);
         private delegate void grpBoxDelegate(bool flg);
         private delegate void btnConnectDelegate(bool flg);
@@ -560,7 +560,7 @@ namespace FieldbusParamTool
 
         internal void FormBtnConnect(bool flg)
         {
-            button2.Enabled = flg;
+            btnConnect.Enabled = flg;
         }
         /// <summary>
         ///  ボタンを有効/無効化するデリゲートメソッド。

@@ -127,14 +127,14 @@ namespace FieldbusParamTool
             }
 
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
                 // The progress is the share of steps done: (new step × 100) / 4, so 25, then
                 // 50, then 75 (integer division).
-                iProgParsent = ((iCmdSeqStepNum * 100) / 4);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                iProgPercent = ((iCmdSeqStepNum * 100) / 4);
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -241,14 +241,14 @@ namespace FieldbusParamTool
             }
 
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
                 // Five steps make up the whole read. The progress is (step × 100) / 5, so 20,
                 // then 40, and so on.
-                iProgParsent = ((iCmdSeqStepNum * 100) / 5);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                iProgPercent = ((iCmdSeqStepNum * 100) / 5);
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -349,13 +349,13 @@ namespace FieldbusParamTool
             }
 
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
                 // 16 axes × 4 steps = 64 steps in all. The progress is (step × 100) / 64.
-                iProgParsent = ((iCmdSeqStepNum * 100) / 64);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                iProgPercent = ((iCmdSeqStepNum * 100) / 64);
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -508,13 +508,13 @@ namespace FieldbusParamTool
             }
 
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
                 // 16 axes × 5 steps = 80 steps in all.
-                iProgParsent = ((iCmdSeqStepNum * 100) / 80);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                iProgPercent = ((iCmdSeqStepNum * 100) / 80);
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -536,7 +536,7 @@ namespace FieldbusParamTool
 
             switch (iCmdSeqStepNum % 4)
             {
-                // View 1/2 axis pol & axis gunge select[ADD]
+                // View 1/2 axis pol & axis gauge select[ADD]
                 case 0:
                     Array.Clear(bySendData, 0, bySendData.Length);
                     int iLenAdd = MakeSetCmdADD(
@@ -612,12 +612,12 @@ namespace FieldbusParamTool
             }
 
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent = ((iCmdSeqStepNum * 100) / 64);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                iProgPercent = ((iCmdSeqStepNum * 100) / 64);
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -647,7 +647,7 @@ namespace FieldbusParamTool
                     
 
                 case 1:
-                    // View 1/2 axis pol & axis gunge select[ADD]
+                    // View 1/2 axis pol & axis gauge select[ADD]
                     Array.Clear(bySendData, 0, bySendData.Length);
                     int iLenAdd = MakeGetCmdADD(iIndex, ref bySendData);
                     
@@ -663,17 +663,17 @@ namespace FieldbusParamTool
                         {
                             strSeqRcvDat += strPol + ",";
 
-                            // <1st axis gunge select value>													[2][3]
+                            // <1st axis gauge select value>													[2][3]
                             Array.Clear(byData, 0, byData.Length);
                             // The gauge is a single hex digit, 0 to F. Convert.ToInt32 throws on
                             // anything else, so the check for less than 16 always holds for a
                             // value that parses.
                             Array.Copy(byRecvData, 11, byData, 0, 1);
-                            string strGunge = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
-                            int iGunge = Convert.ToInt32(strGunge, 16);
-                            if (16 > iGunge)
+                            string strGauge = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
+                            int iGauge = Convert.ToInt32(strGauge, 16);
+                            if (16 > iGauge)
                             {
-                                strSeqRcvDat += strGunge + ",";
+                                strSeqRcvDat += strGauge + ",";
                             }
                             else
                             {
@@ -695,14 +695,14 @@ namespace FieldbusParamTool
                         {
                             strSeqRcvDat += strPol_2nd + ",";
 
-                            // <2nd axis gunge select value>											[6][7]
+                            // <2nd axis gauge select value>											[6][7]
                             Array.Clear(byData, 0, byData.Length);
                             Array.Copy(byRecvData, 13, byData, 0, 1);
-                            string strGunge_2nd = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
-                            int iGunge_2nd = Convert.ToInt32(strGunge_2nd, 16);
-                            if (16 > iGunge_2nd)
+                            string strGauge_2nd = Encoding.GetEncoding("SHIFT-JIS").GetString(byData, 0, 1);
+                            int iGauge_2nd = Convert.ToInt32(strGauge_2nd, 16);
+                            if (16 > iGauge_2nd)
                             {
-                                strSeqRcvDat += strGunge_2nd + ",";
+                                strSeqRcvDat += strGauge_2nd + ",";
                             }
                             else
                             {
@@ -797,12 +797,12 @@ namespace FieldbusParamTool
             }
 
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent = ((iCmdSeqStepNum * 100) / 80);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                iProgPercent = ((iCmdSeqStepNum * 100) / 80);
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -960,13 +960,13 @@ namespace FieldbusParamTool
                 }
             }
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent = 
+                iProgPercent = 
                     ((iCmdSeqStepNum * 100) / 40);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -1182,13 +1182,13 @@ namespace FieldbusParamTool
                 }
             }
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent =
+                iProgPercent =
                     ((iCmdSeqStepNum * 100) / 48);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -1282,12 +1282,12 @@ namespace FieldbusParamTool
             }
 
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
-                iProgParsent = ((iCmdSeqStepNum * 100) / 40);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                iProgPercent = ((iCmdSeqStepNum * 100) / 40);
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {
@@ -1480,13 +1480,13 @@ namespace FieldbusParamTool
             }
 
 
-            // Update Parsent
+            // Update Percent
             if (0 == iRet)                      // Result OK ?
             {
                 iCmdSeqStepNum++;
                 // 8 indexes × 6 steps = 48 steps in all.
-                iProgParsent = ((iCmdSeqStepNum * 100) / 48);
-                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString());
+                iProgPercent = ((iCmdSeqStepNum * 100) / 48);
+                this.bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString());
             }
             else
             {

@@ -24,8 +24,8 @@ namespace FieldbusParamTool
             Array.Clear(bySendData, 0, bySendData.Length);
             iLenCmd = MakeSetCmdUNT(gPrmOther, ref bySendData);
             iRet = bSubSendRecvCmd(bySendData, iLenCmd) ? iRet : -1;
-            iProgParsent += 100;
-            bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString()); // Progress bar send
+            iProgPercent += 100;
+            bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString()); // Progress bar send
 
             if (iRet != -1)
             {
@@ -76,8 +76,8 @@ namespace FieldbusParamTool
                 iRet = -1;
             }
 
-            iProgParsent += 100;
-            bgWorker.ReportProgress(PROG_MSG_MODE, iProgParsent.ToString()); // Progress bar send
+            iProgPercent += 100;
+            bgWorker.ReportProgress(PROG_MSG_MODE, iProgPercent.ToString()); // Progress bar send
 
             bWaitFlg = false;
             return iRet;

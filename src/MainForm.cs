@@ -158,7 +158,7 @@ namespace FieldbusParamTool
         /// UDP is sent to port 20000 and received on local port 22000; both sides must use this
         /// same pair.
         /// </summary>
-        private const int UDP_REMORT_PORT = 20000;
+        private const int UDP_REMOTE_PORT = 20000;
         private const int UDP_LOCAL_PORT = 22000;
         
         /// <summary>
@@ -320,7 +320,7 @@ namespace FieldbusParamTool
         public int iCmdSeqStepNum = CMD_SEQ_SET_NON;
         public int iCmdSeqIndexNum = 0;
 
-        public int iRecvLenghth = 0;
+        public int iRecvLength = 0;
         public int iRecvPoint = 0;
             
         /// <summary>
@@ -329,7 +329,7 @@ namespace FieldbusParamTool
         public bool bWaitFlg = false;
         public int iWaitCnt = 0;
 
-        public int iProgParsent = 0;
+        public int iProgPercent = 0;
 
         #endregion
         
@@ -338,7 +338,7 @@ namespace FieldbusParamTool
         // ---------------------------------------------------------------------
         #region [Controls]
 
-        private Button button1;
+        private Button btnStart;
         private Label lblMessage;
         private GroupBox grpBoxNetWorkSetting;
         private TextBox tbxDGWWrite;
@@ -696,7 +696,7 @@ namespace FieldbusParamTool
         private Label label61;
         private Label label62;
         private GroupBox groupBox3;
-        private Button button2;
+        private Button btnConnect;
         private Label label63;
         private TextBox txtMyIpAdr;
         private Label label64;

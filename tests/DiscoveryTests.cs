@@ -14,7 +14,7 @@ namespace FieldbusParamTool.Tests
                 Assert.Equal("127.0.0.1", Ui.Text(form, "txtMyIpAdr"));
                 Assert.Equal("127.0.0.2", Ui.Text(form, "txtConnectIpAdr"));
                 Assert.True(Ui.Find<GroupBox>(form, "grpBoxNetWorkSetting").Enabled);
-                Assert.False(Ui.Find<Button>(form, "button2").Enabled);
+                Assert.False(Ui.Find<Button>(form, "btnConnect").Enabled);
             });
         }
 
@@ -26,9 +26,9 @@ namespace FieldbusParamTool.Tests
             {
                 Ui.Run(form =>
                 {
-                    var boxes = Ui.MessageBoxes(() => Ui.Click(form, "button1"));
+                    var boxes = Ui.MessageBoxes(() => Ui.Click(form, "btnStart"));
                     Assert.Equal(new[] { "Check your PC's IP address!!\r\nPlease Set your PC's IP address\r\n(192.168.100.2 to 192.168.100.254)" }, boxes);
-                    Assert.True(Ui.Find<Button>(form, "button1").Enabled);
+                    Assert.True(Ui.Find<Button>(form, "btnStart").Enabled);
                     Assert.False(Ui.Find<GroupBox>(form, "grpBoxParamSetting").Enabled);
                 }, module);
             }

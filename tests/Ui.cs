@@ -156,9 +156,9 @@ namespace FieldbusParamTool.Tests
         /// <summary>Start, then Connect: finds the module and waits for the setting groups.</summary>
         public static void Connect(Form form)
         {
-            Click(form, "button1");
-            Click(form, "button2");
-            WaitUntil(() => Find<GroupBox>(form, "grpBoxParamSetting").Enabled && !Find<Button>(form, "button2").Enabled);
+            Click(form, "btnStart");
+            Click(form, "btnConnect");
+            WaitUntil(() => Find<GroupBox>(form, "grpBoxParamSetting").Enabled && !Find<Button>(form, "btnConnect").Enabled);
         }
 
         /// <summary>Clicks a Set or Get button and waits for the sequence's closing message.</summary>
