@@ -285,11 +285,11 @@ namespace FieldbusParamTool
         {
             // IPR[C00A]=+1
             byte[] byCmdIPR = Encoding.ASCII.GetBytes("IPR[C00A]=+1");
-            byCmdIPR[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
+            byCmdIPR[6] = (a_iGauge < 10) ? (byte)(a_iGauge + 0x30) : (byte)(a_iGauge - 10 + 0x41);
             // Polarity 0 is sent as '+'. Any other value is sent as '-'.
             byCmdIPR[10] = (a_iPolarity == 0) ? (byte)0x2b : (byte)0x2d;
             // Resolution indexes are zero-based but sent one-based, so index 0 becomes '1'.
-            byCmdIPR[11] = (byte)(a_iResol + (int)0x31);
+            byCmdIPR[11] = (byte)(a_iResol + 0x31);
             Array.Copy(byCmdIPR, 0, byOutBuf, 0, byCmdIPR.Length);
             return byCmdIPR.Length;
         }
@@ -297,7 +297,7 @@ namespace FieldbusParamTool
         {
             // IPR[C00A]?
             byte[] byCmdIPR = Encoding.ASCII.GetBytes("IPR[C00A]?");
-            byCmdIPR[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
+            byCmdIPR[6] = (a_iGauge < 10) ? (byte)(a_iGauge + 0x30) : (byte)(a_iGauge - 10 + 0x41);
             Array.Copy(byCmdIPR, 0, byOutBuf, 0, byCmdIPR.Length);
             return byCmdIPR.Length;
         }
@@ -305,7 +305,7 @@ namespace FieldbusParamTool
         {
             // REF[C00A]=0
             byte[] byCmdREF = Encoding.ASCII.GetBytes("REF[C00A]=0");
-            byCmdREF[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
+            byCmdREF[6] = (a_iGauge < 10) ? (byte)(a_iGauge + 0x30) : (byte)(a_iGauge - 10 + 0x41);
             // Any nonzero a_iUseOrg is sent as '1'.
             byCmdREF[10] = (a_iUseOrg == 0) ? (byte)0x30 : (byte)0x31;
             Array.Copy(byCmdREF, 0, byOutBuf, 0, byCmdREF.Length);
@@ -315,7 +315,7 @@ namespace FieldbusParamTool
         {
             // REF[C00A]?
             byte[] byCmdREF = Encoding.ASCII.GetBytes("REF[C00A]?");
-            byCmdREF[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
+            byCmdREF[6] = (a_iGauge < 10) ? (byte)(a_iGauge + 0x30) : (byte)(a_iGauge - 10 + 0x41);
             Array.Copy(byCmdREF, 0, byOutBuf, 0, byCmdREF.Length);
             return byCmdREF.Length;
         }
@@ -324,9 +324,9 @@ namespace FieldbusParamTool
         {
             // OPD[C00S]=0
             byte[] byCmdOPD = Encoding.ASCII.GetBytes("OPD[C00S]=0");
-            byCmdOPD[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdOPD[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             // The mode is sent as a single digit, so only 0 to 9 map to a digit character.
-            byCmdOPD[10] = (byte)(a_iOutMode + (int)0x30);
+            byCmdOPD[10] = (byte)(a_iOutMode + 0x30);
             Array.Copy(byCmdOPD, 0, byOutBuf, 0, byCmdOPD.Length);
             return byCmdOPD.Length;
         }
@@ -334,7 +334,7 @@ namespace FieldbusParamTool
         {
             // OPD[C00S]?
             byte[] byCmdOPD = Encoding.ASCII.GetBytes("OPD[C00S]?");
-            byCmdOPD[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdOPD[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             Array.Copy(byCmdOPD, 0, byOutBuf, 0, byCmdOPD.Length);
             return byCmdOPD.Length;
         }
@@ -345,9 +345,9 @@ namespace FieldbusParamTool
             byte[] byCmdADD = Encoding.ASCII.GetBytes("ADD[C00S]=+[C00A]+[C00A]");
             // With both terms the full template is sent: "ADD[C00S]=+[C00A]+[C00A]", 24 bytes.
             int iMsgLength = byCmdADD.Length;
-            byCmdADD[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdADD[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             byCmdADD[10] = (a_iPol1 == 0) ? (byte)0x2b : (byte)0x2d;
-            byCmdADD[14] = (a_iAxis1 < 10) ? (byte)(a_iAxis1 + (int)0x30) : (byte)(a_iAxis1 -10 + (int)0x41);
+            byCmdADD[14] = (a_iAxis1 < 10) ? (byte)(a_iAxis1 + 0x30) : (byte)(a_iAxis1 -10 + 0x41);
             // A value of -1 in either second-term argument means only one axis is added.
             if (a_iPol2 == -1 || a_iAxis2 == -1)
             {
@@ -368,7 +368,7 @@ namespace FieldbusParamTool
                 // 加算2系統設定
                 byCmdADD[17] = (a_iPol2 == 0) ? (byte)0x2b : (byte)0x2d;
                 // Byte 21 is the axis digit inside the second "[C00A]".
-                byCmdADD[21] = (a_iAxis2 < 10) ? (byte)(a_iAxis2 + (int)0x30) : (byte)(a_iAxis2 -10 + (int)0x41);
+                byCmdADD[21] = (a_iAxis2 < 10) ? (byte)(a_iAxis2 + 0x30) : (byte)(a_iAxis2 -10 + 0x41);
             }
             Array.Copy(byCmdADD, 0, byOutBuf, 0, iMsgLength);
             return iMsgLength;
@@ -377,7 +377,7 @@ namespace FieldbusParamTool
         {
             // ADD[C00S]?
             byte[] byCmdADD = Encoding.ASCII.GetBytes("ADD[C00S]?");
-            byCmdADD[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdADD[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             Array.Copy(byCmdADD, 0, byOutBuf, 0, byCmdADD.Length);
             return byCmdADD.Length;
         }
@@ -386,9 +386,9 @@ namespace FieldbusParamTool
         {
             // CMS[C00S]=1
             byte[] byCmdCMS = Encoding.ASCII.GetBytes("CMS[C00S]=1");
-            byCmdCMS[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdCMS[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             // The group number is sent one-based, so group index 0 becomes '1'.
-            byCmdCMS[10] = (byte)(a_iKumiNum + (int)0x31);
+            byCmdCMS[10] = (byte)(a_iKumiNum + 0x31);
             Array.Copy(byCmdCMS, 0, byOutBuf, 0, byCmdCMS.Length);
             return byCmdCMS.Length;
         }
@@ -396,7 +396,7 @@ namespace FieldbusParamTool
         {
             // CMS[C00S]?
             byte[] byCmdCMS = Encoding.ASCII.GetBytes("CMS[C00S]?");
-            byCmdCMS[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdCMS[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             Array.Copy(byCmdCMS, 0, byOutBuf, 0, byCmdCMS.Length);
             return byCmdCMS.Length;
         }
@@ -404,8 +404,8 @@ namespace FieldbusParamTool
         {
             // CMM[C00S]=0
             byte[] byCmdCMM = Encoding.ASCII.GetBytes("CMM[C00S]=0");
-            byCmdCMM[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
-            byCmdCMM[10] = (byte)(a_iStepMode + (int)0x30);
+            byCmdCMM[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
+            byCmdCMM[10] = (byte)(a_iStepMode + 0x30);
             Array.Copy(byCmdCMM, 0, byOutBuf, 0, byCmdCMM.Length);
             return byCmdCMM.Length;
         }
@@ -413,7 +413,7 @@ namespace FieldbusParamTool
         {
             // CMM[C00S]?
             byte[] byCmdCMM = Encoding.ASCII.GetBytes("CMM[C00S]?");
-            byCmdCMM[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdCMM[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             Array.Copy(byCmdCMM, 0, byOutBuf, 0, byCmdCMM.Length);
             return byCmdCMM.Length;
         }
@@ -423,11 +423,11 @@ namespace FieldbusParamTool
 
             // CMV[C00S]1,1=+
             byte[] byCmdCMV = Encoding.ASCII.GetBytes("CMV[C00S]1,1=+");
-            byCmdCMV[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdCMV[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             // Group and step indexes are zero-based and sent one-based at bytes 9 and 11, so group
             // 0, step 2 gives "1,3".
-            byCmdCMV[9] = (byte)(a_iKumiNum + (int)0x31);
-            byCmdCMV[11] = (byte)(a_iStepNum + (int)0x31);
+            byCmdCMV[9] = (byte)(a_iKumiNum + 0x31);
+            byCmdCMV[11] = (byte)(a_iStepNum + 0x31);
             // The sign character comes from the raw integer. Zero is sent with '+'.
             byCmdCMV[13] = (a_iThreshVal >= 0) ? (byte)0x2b : (byte)0x2d;
             Array.Copy(byCmdCMV, 0, byOutBuf, 0, byCmdCMV.Length);
@@ -445,9 +445,9 @@ namespace FieldbusParamTool
         {
             // CMV[C00S]1,1?
             byte[] byCmdCMV = Encoding.ASCII.GetBytes("CMV[C00S]1,1?");
-            byCmdCMV[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
-            byCmdCMV[9] = (byte)(a_iKumiNum + (int)0x31);
-            byCmdCMV[11] = (byte)(a_iStepNum + (int)0x31);
+            byCmdCMV[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
+            byCmdCMV[9] = (byte)(a_iKumiNum + 0x31);
+            byCmdCMV[11] = (byte)(a_iStepNum + 0x31);
             Array.Copy(byCmdCMV, 0, byOutBuf, 0, byCmdCMV.Length);
             return byCmdCMV.Length;
         }
@@ -456,19 +456,19 @@ namespace FieldbusParamTool
             // IOF[T0I0]=0
             byte[] byCmdIOF = Encoding.ASCII.GetBytes("IOF[T0I0]=0");
             // The I/O unit and bit numbers are single digits written at bytes 5 and 7.
-            byCmdIOF[5] = (byte)(a_iIoNum + (int)0x30);
+            byCmdIOF[5] = (byte)(a_iIoNum + 0x30);
             byCmdIOF[6] = (a_iIoKind == 0) ? (byte)0x49 : (byte)0x4f; // I / O
-            byCmdIOF[7] = (byte)(a_iBitNum + (int)0x30);
+            byCmdIOF[7] = (byte)(a_iBitNum + 0x30);
             if (a_iIoKind == 0)
             {
                 // IO IN File時
                 if (a_iFunc <= 9)
                 {
-                    byCmdIOF[10] = (byte)(a_iFunc + (int)0x30);
+                    byCmdIOF[10] = (byte)(a_iFunc + 0x30);
                 }
                 else if (a_iFunc <= 14)
                 {
-                    byCmdIOF[10] = (byte)(a_iFunc - 10 + (int)0x41);
+                    byCmdIOF[10] = (byte)(a_iFunc - 10 + 0x41);
                 }
                 else
                 {
@@ -480,7 +480,7 @@ namespace FieldbusParamTool
                 // IO OUT File時
                 if (a_iFunc <= 7)
                 {
-                    byCmdIOF[10] = (byte)(a_iFunc + (int)0x30);
+                    byCmdIOF[10] = (byte)(a_iFunc + 0x30);
                 }
                 else
                 {
@@ -494,9 +494,9 @@ namespace FieldbusParamTool
         {
             // IOF[T0I0]?
             byte[] byCmdIOF = Encoding.ASCII.GetBytes("IOF[T0I0]?");
-            byCmdIOF[5] = (byte)(a_iIoNum + (int)0x30);
+            byCmdIOF[5] = (byte)(a_iIoNum + 0x30);
             byCmdIOF[6] = (a_iIoKind == 0) ? (byte)0x49 : (byte)0x4f; // I / O
-            byCmdIOF[7] = (byte)(a_iBitNum + (int)0x30);
+            byCmdIOF[7] = (byte)(a_iBitNum + 0x30);
             Array.Copy(byCmdIOF, 0, byOutBuf, 0, byCmdIOF.Length);
             return byCmdIOF.Length;
         }
@@ -506,7 +506,7 @@ namespace FieldbusParamTool
 
             // PSS[C00S]=+
             byte[] byCmdCPR = Encoding.ASCII.GetBytes("PSS[C00S]=+");
-            byCmdCPR[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdCPR[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             byCmdCPR[10] = (a_iPresetVal >= 0) ? (byte)0x2b : (byte)0x2d;
             Array.Copy(byCmdCPR, 0, byOutBuf, 0, byCmdCPR.Length);
             iMsgLength = byCmdCPR.Length;
@@ -525,7 +525,7 @@ namespace FieldbusParamTool
         {
             // PSS[C00S]?
             byte[] byCmdCPR = Encoding.ASCII.GetBytes("PSS[C00S]?");
-            byCmdCPR[6] = (a_iSlot < 10) ? (byte)(a_iSlot + (int)0x30) : (byte)(a_iSlot - 10 + (int)0x41);
+            byCmdCPR[6] = (a_iSlot < 10) ? (byte)(a_iSlot + 0x30) : (byte)(a_iSlot - 10 + 0x41);
             Array.Copy(byCmdCPR, 0, byOutBuf, 0, byCmdCPR.Length);
             return byCmdCPR.Length;
         }
@@ -535,7 +535,7 @@ namespace FieldbusParamTool
 
             // MCV[C00A]=+
             byte[] byCmdMCV = Encoding.ASCII.GetBytes("MCV[C00A]=+");
-            byCmdMCV[6]  = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
+            byCmdMCV[6]  = (a_iGauge < 10) ? (byte)(a_iGauge + 0x30) : (byte)(a_iGauge - 10 + 0x41);
             byCmdMCV[10] = (a_iPresetVal >= 0) ? (byte)0x2b : (byte)0x2d;
             Array.Copy(byCmdMCV, 0, byOutBuf, 0, byCmdMCV.Length);
             iMsgLength = byCmdMCV.Length;
@@ -554,7 +554,7 @@ namespace FieldbusParamTool
         {
             // MCV[C00A]?
             byte[] byCmdMCV = Encoding.ASCII.GetBytes("MCV[C00A]?");
-            byCmdMCV[6] = (a_iGauge < 10) ? (byte)(a_iGauge + (int)0x30) : (byte)(a_iGauge - 10 + (int)0x41);
+            byCmdMCV[6] = (a_iGauge < 10) ? (byte)(a_iGauge + 0x30) : (byte)(a_iGauge - 10 + 0x41);
             Array.Copy(byCmdMCV, 0, byOutBuf, 0, byCmdMCV.Length);
             return byCmdMCV.Length;
         }
@@ -563,7 +563,7 @@ namespace FieldbusParamTool
             // UNT=0
             byte[] byCmdUNT = Encoding.ASCII.GetBytes("UNT=0");
             // The unit index is sent as one digit, so only 0 to 9 give a digit character.
-            byCmdUNT[4] = (byte)(a_iUnit + (int)0x30);
+            byCmdUNT[4] = (byte)(a_iUnit + 0x30);
             Array.Copy(byCmdUNT, 0, byOutBuf, 0, byCmdUNT.Length);
             return byCmdUNT.Length;
         }

@@ -279,11 +279,11 @@ namespace FieldbusParamTool
 
                             long ltmp = gPrmAxis_lPreset[iAxisIdx];
                             // The preset is clamped to the open range (-DEF_PRESET_VAL_MAX,
-                            // DEF_PRESET_VAL_MAX) before the int cast. If DEF_PRESET_VAL_MAX were
+                            // DEF_PRESET_VAL_MAX) before it is shown. If DEF_PRESET_VAL_MAX were
                             // 1000, then -1000 would become -999 and 1000 would become 999.
                             ltmp = (-DEF_PRESET_VAL_MAX >= ltmp) ? (1 - DEF_PRESET_VAL_MAX) : ltmp;
                             ltmp = (DEF_PRESET_VAL_MAX <= ltmp) ? (DEF_PRESET_VAL_MAX - 1) : ltmp;
-                            numMasterPresetValAry[iAxisIdx].Value = (int)ltmp;
+                            numMasterPresetValAry[iAxisIdx].Value = ltmp;
                         }
                         break;
                     }
@@ -336,7 +336,7 @@ namespace FieldbusParamTool
                             // DEF_PRESET_VAL_MAX.
                             ltmp = (-DEF_PRESET_VAL_MAX >= ltmp) ? (1 - DEF_PRESET_VAL_MAX) : ltmp;
                             ltmp = (DEF_PRESET_VAL_MAX <= ltmp) ? (DEF_PRESET_VAL_MAX - 1) : ltmp;
-                            numPresetValAry[iViewIdx].Value = (int)ltmp;
+                            numPresetValAry[iViewIdx].Value = ltmp;
                         }
                         break;
                     }
@@ -363,22 +363,22 @@ namespace FieldbusParamTool
                             long ltmp = gPrmComp_lC1[iComp_Group];
                             ltmp = (-DEF_THRESH_VAL_MAX >= ltmp) ? (1 - DEF_THRESH_VAL_MAX) : ltmp;
                             ltmp = (DEF_THRESH_VAL_MAX <= ltmp) ? (DEF_THRESH_VAL_MAX - 1) : ltmp;
-                            numCmpC1ValAry[iComp_Group].Value = (int)ltmp;
+                            numCmpC1ValAry[iComp_Group].Value = ltmp;
 
                             ltmp = gPrmComp_lC2[iComp_Group];
                             ltmp = (-DEF_THRESH_VAL_MAX >= ltmp) ? (1 - DEF_THRESH_VAL_MAX) : ltmp;
                             ltmp = (DEF_THRESH_VAL_MAX <= ltmp) ? (DEF_THRESH_VAL_MAX - 1) : ltmp;
-                            numCmpC2ValAry[iComp_Group].Value = (int)ltmp;
+                            numCmpC2ValAry[iComp_Group].Value = ltmp;
 
                             ltmp = gPrmComp_lC3[iComp_Group];
                             ltmp = (-DEF_THRESH_VAL_MAX >= ltmp) ? (1 - DEF_THRESH_VAL_MAX) : ltmp;
                             ltmp = (DEF_THRESH_VAL_MAX <= ltmp) ? (DEF_THRESH_VAL_MAX - 1) : ltmp;
-                            numCmpC3ValAry[iComp_Group].Value = (int)ltmp;
+                            numCmpC3ValAry[iComp_Group].Value = ltmp;
 
                             ltmp = gPrmComp_lC4[iComp_Group];
                             ltmp = (-DEF_THRESH_VAL_MAX >= ltmp) ? (1 - DEF_THRESH_VAL_MAX) : ltmp;
                             ltmp = (DEF_THRESH_VAL_MAX <= ltmp) ? (DEF_THRESH_VAL_MAX - 1) : ltmp;
-                            numCmpC4ValAry[iComp_Group].Value = (int)ltmp;
+                            numCmpC4ValAry[iComp_Group].Value = ltmp;
                         }
                         break;
                     }
