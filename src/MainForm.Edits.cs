@@ -8,8 +8,8 @@ namespace FieldbusParamTool
         private void btnCmpPageRev_Click(object sender, EventArgs e)
         {
             g_iPageCompNum -= 1;
-            // Stepping back from page 0 wraps round to page 15, so the pages are taken as 0 to 15.
-            g_iPageCompNum = (g_iPageCompNum < 0) ? 15 : g_iPageCompNum;
+            // Stepping back from page 0 wraps round to the last page.
+            g_iPageCompNum = (g_iPageCompNum < 0) ? (DEF_COMP_PAGE_MAX - 1) : g_iPageCompNum;
             vSubCompPageChgFunc(g_iPageCompNum);
             // The frame index is saved only after the page has been redrawn, so it always matches
             // the page on show.

@@ -884,8 +884,8 @@ namespace FieldbusParamTool
                         // The array index comes from the last two characters of the control name,
                         // read as a 1-based number, so a name ending "03" selects index 2. Names
                         // must keep that two-digit suffix.
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmAxis_iResol[_tag] = ii;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmAxis_iResol[iIdx] = ii;
                         break;
                     }
                 }
@@ -893,8 +893,8 @@ namespace FieldbusParamTool
                 // raises TextChanged again, and that second call finds a match.
                 if (ii >= strResolTbl.Length)
                 {
-                    int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iXpl = gPrmAxis_iResol[_tag];
+                    int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                    int iXpl = gPrmAxis_iResol[iIdx];
                     ((ComboBox)cons[0]).Text = strResolTbl[iXpl];
                     MessageBox.Show("Setting Error");
                 }
@@ -918,15 +918,15 @@ namespace FieldbusParamTool
                 {
                     if (str == strPolTbl[ii])
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmAxis_iPol[_tag] = ii;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmAxis_iPol[iIdx] = ii;
                         break;
                     }
                 }
                 if (ii >= strPolTbl.Length)
                 {
-                    int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iPol = gPrmAxis_iPol[_tag];
+                    int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                    int iPol = gPrmAxis_iPol[iIdx];
                     ((ComboBox)cons[0]).Text = strPolTbl[iPol];
                     MessageBox.Show("Setting Error");
                 }
@@ -950,15 +950,15 @@ namespace FieldbusParamTool
                 {
                     if (str == strUseOrgTbl[ii])
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmAxis_iUseOrg[_tag] = ii;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmAxis_iUseOrg[iIdx] = ii;
                         break;
                     }
                 }
                 if (ii >= strUseOrgTbl.Length)
                 {
-                    int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iUseOrg = gPrmAxis_iUseOrg[_tag];
+                    int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                    int iUseOrg = gPrmAxis_iUseOrg[iIdx];
                     ((ComboBox)cons[0]).Text = strUseOrgTbl[iUseOrg];
                     MessageBox.Show("Setting Error");
                 }
@@ -968,7 +968,7 @@ namespace FieldbusParamTool
         // change preset
         private void numAxisPreset_ValChanged(object sender, EventArgs e)
         {
-            int _tag;
+            int iIdx;
 
             NumericUpDown num = (NumericUpDown)sender;
 
@@ -977,8 +977,8 @@ namespace FieldbusParamTool
 
             if (cons.Length > 0)
             {
-                _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                gPrmAxis_lPreset[_tag] = (long)((NumericUpDown)cons[0]).Value;
+                iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                gPrmAxis_lPreset[iIdx] = (long)((NumericUpDown)cons[0]).Value;
             }
         }
 
@@ -1034,15 +1034,15 @@ namespace FieldbusParamTool
                 {
                     if (str == strPolTbl[ii])
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmView_iPol1[_tag] = ii;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmView_iPol1[iIdx] = ii;
                         break;
                     }
                 }
                 if (ii >= strPolTbl.Length)
                 {
-                    int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iPol = gPrmView_iPol1[_tag];
+                    int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                    int iPol = gPrmView_iPol1[iIdx];
                     ((ComboBox)cons[0]).Text = strPolTbl[iPol];
                     MessageBox.Show("Setting Error");
                 }
@@ -1066,15 +1066,15 @@ namespace FieldbusParamTool
                 {
                     if (str == strAddTbl[ii])
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmView_iGauge1[_tag] = ii;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmView_iGauge1[iIdx] = ii;
                         break;
                     }
                 }
                 if (ii >= strAddTbl.Length)
                 {
-                    int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iAdd = gPrmView_iGauge1[_tag];
+                    int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                    int iAdd = gPrmView_iGauge1[iIdx];
                     ((ComboBox)cons[0]).Text = strAddTbl[iAdd];
                     MessageBox.Show("Setting Error");
                 }
@@ -1098,15 +1098,15 @@ namespace FieldbusParamTool
                 {
                     if (str == strPolTbl[ii])
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmView_iPol2[_tag] = ii;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmView_iPol2[iIdx] = ii;
                         break;
                     }
                     else if (str == "nan")
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmView_iPol2[_tag] = -1;
-                        cmbAxis2GuageAry[_tag].Text = "nan";
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmView_iPol2[iIdx] = -1;
+                        cmbAxis2GuageAry[iIdx].Text = "nan";
                         break;
 
                     }
@@ -1115,10 +1115,10 @@ namespace FieldbusParamTool
                 // previous value.
                 if (ii >= strPolTbl.Length)
                 {
-                    int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    gPrmView_iPol2[_tag] = -1;
+                    int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                    gPrmView_iPol2[iIdx] = -1;
                     ((ComboBox)cons[0]).Text = "nan";
-                    cmbAxis2GuageAry[_tag].Text = "nan";
+                    cmbAxis2GuageAry[iIdx].Text = "nan";
                     MessageBox.Show("Setting Error");
                 }
             }
@@ -1141,24 +1141,24 @@ namespace FieldbusParamTool
                 {
                     if (str == strAddTbl[ii])
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmView_iGauge2[_tag] = ii;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmView_iGauge2[iIdx] = ii;
                         break;
                     }
                     else if (str == "nan")
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmView_iGauge2[_tag] = -1;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmView_iGauge2[iIdx] = -1;
                         break;
                     }
                 }
                 // As with polarity, an unknown gauge clears both second-axis fields to "nan".
                 if (ii >= strAddTbl.Length)
                 {
-                    int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    gPrmView_iGauge2[_tag] = -1;
+                    int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                    gPrmView_iGauge2[iIdx] = -1;
                     ((ComboBox)cons[0]).Text = "nan";
-                    cmbAxis2PolAry[_tag].Text = "nan";
+                    cmbAxis2PolAry[iIdx].Text = "nan";
                     MessageBox.Show("Setting Error");
                 }
             }
@@ -1181,15 +1181,15 @@ namespace FieldbusParamTool
                 {
                     if (str == strOutModeTbl[ii])
                     {
-                        int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                        gPrmView_iOutput[_tag] = ii;
+                        int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                        gPrmView_iOutput[iIdx] = ii;
                         break;
                     }
                 }
                 if (ii >= strOutModeTbl.Length)
                 {
-                    int _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iOutweb = gPrmView_iOutput[_tag];
+                    int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                    int iOutweb = gPrmView_iOutput[iIdx];
                     ((ComboBox)cons[0]).Text = strOutModeTbl[iOutweb];
                     MessageBox.Show("Setting Error");
                 }
@@ -1199,7 +1199,7 @@ namespace FieldbusParamTool
         // change preset
         private void numViewPreset_ValChanged(object sender, EventArgs e)
         {
-            int _tag;
+            int iIdx;
 
             NumericUpDown num = (NumericUpDown)sender;
 
@@ -1208,8 +1208,8 @@ namespace FieldbusParamTool
 
             if (cons.Length > 0)
             {
-                _tag = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                gPrmView_lPreset[_tag] = (long)((NumericUpDown)cons[0]).Value;
+                iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
+                gPrmView_lPreset[iIdx] = (long)((NumericUpDown)cons[0]).Value;
             }
         }
 
