@@ -13,8 +13,6 @@ namespace FieldbusParamTool
         {
             // This callback runs on a thread-pool thread, so every label or text box update below
             // goes through UpdatelblMsgText or Invoke, not direct control access.
-            string strMsg = "";
-            
             UdpClient recvClient = (UdpClient)ar.AsyncState;
 
             IPEndPoint remoteEndPoint = null;
@@ -32,16 +30,14 @@ namespace FieldbusParamTool
             {
                 // A socket error ends this receive without starting a new BeginReceive, so no
                 // further replies are seen after it.
-                strMsg = "Recv Error";
-                UpdatelblMsgText( strMsg );
+                UpdatelblMsgText("Recv Error");
                 return;
             }
             catch (ObjectDisposedException)
             {
                 // Closing the socket while a receive is pending completes the receive with
                 // ObjectDisposedException, which lands here.
-                strMsg = "Socket is closed";
-                UpdatelblMsgText(strMsg);
+                UpdatelblMsgText("Socket is closed");
                 return;
             }
 
@@ -49,8 +45,7 @@ namespace FieldbusParamTool
             // than 19 bytes would make Substring throw.
             if (19 > bytBuffer.Length)
             {
-                strMsg = "Recv Error";
-                UpdatelblMsgText(strMsg);
+                UpdatelblMsgText("Recv Error");
                 return;
             }
 
@@ -76,8 +71,7 @@ namespace FieldbusParamTool
             // address is shown in the box and then stops here.
             if (strIp != TCP_CMD_IP_ADR)
             {
-                strMsg = "Module IP address is not 192.168.100.1";
-                UpdatelblMsgText(strMsg);
+                UpdatelblMsgText("Module IP address is not 192.168.100.1");
                 return;
             }
 

@@ -580,8 +580,6 @@ namespace FieldbusParamTool
         /// <param name="ar"></param>
         private void SendCallback(IAsyncResult ar)
         {
-            string strMsg = "";
-
             // 引数より送信先のUDPクライアントを取得
             UdpClient udpClient = (UdpClient)ar.AsyncState;
             try
@@ -594,16 +592,14 @@ namespace FieldbusParamTool
             {
 
                 // A failed send only updates the message label. Nothing is retried.
-                strMsg = "Send Error";
-                UpdatelblMsgText(strMsg);
+                UpdatelblMsgText("Send Error");
             }
             catch (ObjectDisposedException)
             {
 
                 // ObjectDisposedException occurs when the client was closed, for example in
                 // FormClosed, while a send was still pending.
-                strMsg = "Socket is closed";
-                UpdatelblMsgText(strMsg);
+                UpdatelblMsgText("Socket is closed");
             }
 
         }

@@ -894,8 +894,7 @@ namespace FieldbusParamTool
                 if (ii >= strResolTbl.Length)
                 {
                     int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iXpl = gPrmAxis_iResol[iIdx];
-                    ((ComboBox)cons[0]).Text = strResolTbl[iXpl];
+                    ((ComboBox)cons[0]).Text = strResolTbl[gPrmAxis_iResol[iIdx]];
                     MessageBox.Show("Setting Error");
                 }
             }
@@ -926,8 +925,7 @@ namespace FieldbusParamTool
                 if (ii >= strPolTbl.Length)
                 {
                     int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iPol = gPrmAxis_iPol[iIdx];
-                    ((ComboBox)cons[0]).Text = strPolTbl[iPol];
+                    ((ComboBox)cons[0]).Text = strPolTbl[gPrmAxis_iPol[iIdx]];
                     MessageBox.Show("Setting Error");
                 }
             }
@@ -958,8 +956,7 @@ namespace FieldbusParamTool
                 if (ii >= strUseOrgTbl.Length)
                 {
                     int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iUseOrg = gPrmAxis_iUseOrg[iIdx];
-                    ((ComboBox)cons[0]).Text = strUseOrgTbl[iUseOrg];
+                    ((ComboBox)cons[0]).Text = strUseOrgTbl[gPrmAxis_iUseOrg[iIdx]];
                     MessageBox.Show("Setting Error");
                 }
             }
@@ -1042,8 +1039,7 @@ namespace FieldbusParamTool
                 if (ii >= strPolTbl.Length)
                 {
                     int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iPol = gPrmView_iPol1[iIdx];
-                    ((ComboBox)cons[0]).Text = strPolTbl[iPol];
+                    ((ComboBox)cons[0]).Text = strPolTbl[gPrmView_iPol1[iIdx]];
                     MessageBox.Show("Setting Error");
                 }
             }
@@ -1074,8 +1070,7 @@ namespace FieldbusParamTool
                 if (ii >= strAddTbl.Length)
                 {
                     int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iAdd = gPrmView_iGauge1[iIdx];
-                    ((ComboBox)cons[0]).Text = strAddTbl[iAdd];
+                    ((ComboBox)cons[0]).Text = strAddTbl[gPrmView_iGauge1[iIdx]];
                     MessageBox.Show("Setting Error");
                 }
             }
@@ -1189,8 +1184,7 @@ namespace FieldbusParamTool
                 if (ii >= strOutModeTbl.Length)
                 {
                     int iIdx = int.Parse(_name.Substring(_name.Length - 2, 2)) - 1;
-                    int iOutweb = gPrmView_iOutput[iIdx];
-                    ((ComboBox)cons[0]).Text = strOutModeTbl[iOutweb];
+                    ((ComboBox)cons[0]).Text = strOutModeTbl[gPrmView_iOutput[iIdx]];
                     MessageBox.Show("Setting Error");
                 }
             }
