@@ -6,7 +6,7 @@ using System.Windows.Forms;
 namespace FieldbusParamTool
 {
 	/// <summary>
-	/// Description of Form1.
+	/// Description of MainForm.
 	/// </summary>
 	public partial class MainForm : Form
 	{

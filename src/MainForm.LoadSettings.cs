@@ -64,8 +64,7 @@ namespace FieldbusParamTool
         {
             InitializeComponent();
 
-            // The TCP client is created once per form. FormClosed closes it only when it is
-            // connected.
+            // The TCP client is created once per form. FormClosed closes it.
             objSck = new TcpClient();
 
             // The control arrays give index access in the same 0-based order as the gPrm arrays.
