@@ -275,7 +275,7 @@ namespace FieldbusParamTool
             {
 
                 //---------------------------------------------------------
-                // Inch Pluse ratio & Measuring Resolution Adjustment [IPR*,**,**]
+                // Inch Pulse ratio & Measuring Resolution Adjustment [IPR*,**,**]
                 case 0:
                     Array.Clear(bySendData, 0, bySendData.Length);
                     int iLenIpr = MakeSetCmdIPR(
@@ -386,7 +386,7 @@ namespace FieldbusParamTool
                     strSeqRcvDat = iIndex.ToString() + ",";
                     break;
 
-                // Inch Pluse ratio & Measuring Resolution Adjustment [IPR!]
+                // Inch Pulse ratio & Measuring Resolution Adjustment [IPR!]
                 case 1:
                     Array.Clear(bySendData, 0, bySendData.Length);
                     int iLenIpr = MakeGetCmdIPR(iIndex, ref bySendData);

@@ -853,7 +853,7 @@ namespace FieldbusParamTool
             g_iPageAxisNum = g_iPageAxisNum >= DEF_AXIS_PAGE_MAX ? 0 : g_iPageAxisNum;
             vSubAxisPageChgFunc(g_iPageAxisNum);
         }
-        // Axis revese
+        // Axis reverse
         private void btnAxisPageRev_Click(object sender, EventArgs e)
         {
             g_iPageAxisNum--;
@@ -1003,7 +1003,7 @@ namespace FieldbusParamTool
             vSubViewPageChgFunc(g_iPageViewNum);
         }
 
-        // view page revese
+        // view page reverse
         private void btnViewPageRev_Click(object sender, EventArgs e)
         {
             g_iPageViewNum--;
